@@ -1,5 +1,6 @@
 // Stand-in for the chart core's element base, chart and chart view: plain stored values that
 // raise PropertyChanged; the engine's measuring and drawing are not here.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -85,10 +86,21 @@ namespace LiveChartsCore.Kernel
     /// <summary>The smallest and largest values seen in a dimension.</summary>
     public class Bounds
     {
-        /// <summary>Gets or sets the smallest value.</summary>
-        public double Min { get; set; }
+        /// <summary>Gets the smallest value.</summary>
+        public double Min { get; private set; }
 
-        /// <summary>Gets or sets the largest value.</summary>
-        public double Max { get; set; }
+        /// <summary>Gets the largest value.</summary>
+        public double Max { get; private set; }
+
+        /// <summary>Gets whether no value was seen yet.</summary>
+        public bool IsEmpty { get; private set; } = true;
+
+        /// <summary>Widens the bounds to take the value in.</summary>
+        public void AppendValue(double value)
+        {
+            Min = IsEmpty ? value : Math.Min(Min, value);
+            Max = IsEmpty ? value : Math.Max(Max, value);
+            IsEmpty = false;
+        }
     }
 }
