@@ -10,10 +10,8 @@ using LiveChartsCore.VisualStates;
 using LiveChartsCore.SkiaSharpView.TypeConverters;
 using LiveChartsCore.Painting;
 using LiveChartsCore.Kernel.Providers;
-using LiveChartsCore.Drawing.Segments;
 using System.Windows.Input;
 using LiveChartsCore.Measure;
-using LiveChartsCore.Drawing.Geometries;
 using LiveChartsCore.Kernel.Events;
 using Microsoft.Maui.Controls;
 

@@ -66,6 +66,15 @@ namespace LiveChartsCore.Kernel.Sketches
     /// <summary>A line series.</summary>
     public interface ILineSeries : ICartesianSeries { }
 
+    /// <summary>A bar series.</summary>
+    public interface IBarSeries : ICartesianSeries { }
+
+    /// <summary>A box series.</summary>
+    public interface IBoxSeries : ICartesianSeries, IInternalSeries { }
+
+    /// <summary>A scatter series.</summary>
+    public interface IScatterSeries : ICartesianSeries { }
+
     /// <summary>A series that draws error bars.</summary>
     public interface IErrorSeries { }
 

@@ -249,10 +249,68 @@ namespace LiveChartsCore
         /// <summary>Gets or sets the fill.</summary>
         public Paint? Fill { get; set => SetProperty(ref field, value); }
     }
+
+    /// <summary>The base of the bar series.</summary>
+    public abstract class BarSeries<TModel, TVisual, TLabel>(SeriesProperties properties)
+        : StrokeAndFillCartesianSeries<TModel, TVisual, TLabel>(properties | SeriesProperties.Bar), IBarSeries, IErrorSeries
+        where TVisual : IDrawnElement, new()
+    {
+        /// <summary>Gets or sets the space between bars.</summary>
+        public double Padding { get; set => SetProperty(ref field, value); } = 2;
+        /// <summary>Gets or sets the largest bar width.</summary>
+        public double MaxBarWidth { get; set => SetProperty(ref field, value); } = 50;
+        /// <summary>Gets or sets whether the bars of several series overlap instead of sitting side by side.</summary>
+        public bool IgnoresBarPosition { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the x radius of the corners.</summary>
+        public double Rx { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the y radius of the corners.</summary>
+        public double Ry { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets whether error bars are shown.</summary>
+        public bool ShowError { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the paint of the error bars.</summary>
+        public Paint? ErrorPaint { get; set => SetProperty(ref field, value); }
+    }
+
+    /// <summary>A scatter series: each point drawn with a geometry.</summary>
+    public class ScatterSeries<TModel, TVisual, TLabel>() : StrokeAndFillCartesianSeries<TModel, TVisual, TLabel>(SeriesProperties.Scatter), IScatterSeries, IErrorSeries
+        where TVisual : IDrawnElement, new()
+    {
+        /// <summary>Gets or sets the size of the point geometries.</summary>
+        public double GeometrySize { get; set => SetProperty(ref field, value); } = 24;
+        /// <summary>Gets or sets the smallest size of a weighted point geometry.</summary>
+        public double MinGeometrySize { get; set => SetProperty(ref field, value); } = 6;
+        /// <summary>Gets or sets the group the series stacks in; null for none.</summary>
+        public int? StackGroup { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets whether error bars are shown.</summary>
+        public bool ShowError { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the paint of the error bars.</summary>
+        public Paint? ErrorPaint { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets whether the points carry a weight that sizes them; a coordinate has none here.</summary>
+        public bool IsWeighted => false;
+
+        /// <inheritdoc />
+        public override int GetStackGroup() => StackGroup ?? 0;
+    }
 }
 
 namespace LiveChartsCore.SkiaSharpView
 {
+    /// <summary>A bar series whose bars grow sideways.</summary>
+    public class RowSeries<TModel, TVisual, TLabel>() : BarSeries<TModel, TVisual, TLabel>(SeriesProperties.PrimaryAxisHorizontalOrientation)
+        where TVisual : IDrawnElement, new()
+    {
+    }
+
+    /// <summary>A box series: each point a box from its quartiles.</summary>
+    public class BoxSeries<TModel, TVisual, TLabel>() : StrokeAndFillCartesianSeries<TModel, TVisual, TLabel>(SeriesProperties.BoxSeries), IBoxSeries
+        where TVisual : IDrawnElement, new()
+    {
+        /// <summary>Gets or sets the space between boxes.</summary>
+        public double Padding { get; set => SetProperty(ref field, value); } = 5;
+        /// <summary>Gets or sets the largest box width.</summary>
+        public double MaxBarWidth { get; set => SetProperty(ref field, value); } = 25;
+    }
+
     /// <summary>A line series: its points joined by a line, each drawn with a geometry.</summary>
     public class LineSeries<TModel, TVisual, TLabel> : StrokeAndFillCartesianSeries<TModel, TVisual, TLabel>, ILineSeries, IErrorSeries
         where TVisual : IDrawnElement, new()
