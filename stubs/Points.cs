@@ -66,6 +66,9 @@ namespace LiveChartsCore.Kernel.Sketches
     /// <summary>A line series.</summary>
     public interface ILineSeries : ICartesianSeries { }
 
+    /// <summary>A step line series.</summary>
+    public interface IStepLineSeries : ICartesianSeries { }
+
     /// <summary>A bar series.</summary>
     public interface IBarSeries : ICartesianSeries { }
 

@@ -291,6 +291,21 @@ namespace LiveChartsCore
         /// <inheritdoc />
         public override int GetStackGroup() => StackGroup ?? 0;
     }
+
+    /// <summary>A step area series stacked on the series of its group.</summary>
+    public class StackedStepAreaSeries<TModel, TVisual, TLabel>()
+        : StrokeAndFillCartesianSeries<TModel, TVisual, TLabel>(SeriesProperties.Line | SeriesProperties.Stacked), IStepLineSeries
+        where TVisual : IDrawnElement, new()
+    {
+        /// <summary>Gets or sets the size of the point geometries.</summary>
+        public double GeometrySize { get; set => SetProperty(ref field, value); } = 14;
+        /// <summary>Gets or sets whether a null value breaks the line.</summary>
+        public bool EnableNullSplitting { get; set => SetProperty(ref field, value); } = true;
+        /// <summary>Gets or sets the fill of the point geometries.</summary>
+        public Paint? GeometryFill { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the stroke of the point geometries.</summary>
+        public Paint? GeometryStroke { get; set => SetProperty(ref field, value); }
+    }
 }
 
 namespace LiveChartsCore.SkiaSharpView
@@ -335,5 +350,14 @@ namespace LiveChartsCore.SkiaSharpView
         public bool ShowError { get; set => SetProperty(ref field, value); }
         /// <summary>Gets or sets the paint of the error bars.</summary>
         public Paint? ErrorPaint { get; set => SetProperty(ref field, value); }
+    }
+}
+
+namespace LiveChartsCore.SkiaSharpView.Maui
+{
+    /// <summary>An area series stacked on the series of its group.</summary>
+    public class StackedAreaSeries<TModel, TVisual, TLabel>() : LineSeries<TModel, TVisual, TLabel>(SeriesProperties.Line | SeriesProperties.Stacked)
+        where TVisual : IDrawnElement, new()
+    {
     }
 }

@@ -67,4 +67,38 @@ public class CartesianSeriesTests
         var pressed = Assert.IsType<CommandParameters<IChartView, IEnumerable<ChartPoint<double, CircleGeometry, LabelGeometry>>>>(Assert.Single(down.Runs));
         Assert.Equal([9d], pressed.Args.Select(point => point.Model));
     }
+
+    [Fact]
+    public void StackedAreaSeriesDeclaredInXamlReachesTheWrappedSeries()
+    {
+        var xaml = Xaml.Load<XamlStackedAreaSeries<double, CircleGeometry, LabelGeometry>>(
+            "<lvc:XamlStackedAreaSeries x:TypeArguments=\"x:Double, geo:CircleGeometry, geo:LabelGeometry\" Values=\"1, 2, 3\" LineSmoothness=\"0\" Fill=\"#804caf50\" />");
+        var series = ((IXamlWrapper<StackedAreaSeries<double, CircleGeometry, LabelGeometry>>)xaml).WrappedObject;
+        var created = new RecordingCommand();
+        xaml.PointCreatedCommand = created;
+
+        xaml.Invalidate(new Chart());
+
+        Assert.Equal(0, series.LineSmoothness);
+        Assert.Equal(new LvcColor(0x4c, 0xaf, 0x50, 0x80), ((SolidColorPaint)series.Fill!).Color);
+        Assert.Equal([1d, 2d, 3d], created.Runs.Cast<ChartPoint>().Select(point => point.Coordinate.PrimaryValue));
+    }
+
+    [Fact]
+    public void StackedStepAreaSeriesDeclaredInXamlReachesTheWrappedSeries()
+    {
+        var xaml = Xaml.Load<XamlStackedStepAreaSeries<double, CircleGeometry, LabelGeometry>>(
+            "<lvc:XamlStackedStepAreaSeries x:TypeArguments=\"x:Double, geo:CircleGeometry, geo:LabelGeometry\" Values=\"5, 6\" GeometrySize=\"9\" EnableNullSplitting=\"False\" />");
+        var series = ((IXamlWrapper<StackedStepAreaSeries<double, CircleGeometry, LabelGeometry>>)xaml).WrappedObject;
+        var pointDown = new RecordingCommand();
+        xaml.ChartPointPointerDownCommand = pointDown;
+        var chart = new Chart();
+        xaml.Invalidate(chart);
+
+        ((ISeries)xaml).OnDataPointerDown(chart.View, ((ISeries)xaml).Fetch(chart), new LvcPoint(0, 5));
+
+        Assert.Equal((9d, false), (series.GeometrySize, series.EnableNullSplitting));
+        var down = Assert.IsType<CommandParameters<IChartView, ChartPoint<double, CircleGeometry, LabelGeometry>>>(Assert.Single(pointDown.Runs));
+        Assert.Equal(5, down.Args.Model);
+    }
 }

@@ -2,6 +2,9 @@ using System.Windows.Input;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 
+// MAUI's XAML loader is not thread-safe, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Wrappers.Tests;
 
 /// <summary>Loads wrappers from markup the way a page declares them.</summary>
