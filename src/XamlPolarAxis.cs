@@ -652,7 +652,7 @@ public class XamlPolarAxis : EmptyContentView, IPolarAxis, IXamlWrapper<PolarAxi
     /// </summary>
     public static readonly BindableProperty MinLimitProperty = BindableProperty.Create(
         nameof(MinLimit),
-        typeof(double),
+        typeof(double?),
         typeof(XamlPolarAxis),
         _defaultPolarAxis.MinLimit);
 
@@ -670,7 +670,7 @@ public class XamlPolarAxis : EmptyContentView, IPolarAxis, IXamlWrapper<PolarAxi
     /// </summary>
     public static readonly BindableProperty MaxLimitProperty = BindableProperty.Create(
         nameof(MaxLimit),
-        typeof(double),
+        typeof(double?),
         typeof(XamlPolarAxis),
         _defaultPolarAxis.MaxLimit);
 

@@ -30,6 +30,15 @@ namespace LiveChartsCore.Measure
         Y
     }
 
+    /// <summary>What a polar axis measures.</summary>
+    public enum PolarAxisOrientation
+    {
+        /// <summary>The distance from the centre.</summary>
+        Radius,
+        /// <summary>The angle.</summary>
+        Angle
+    }
+
     /// <summary>The limits of an axis.</summary>
     public readonly record struct AxisLimit(double? Min, double? Max, double Step);
 }
@@ -88,19 +97,25 @@ namespace LiveChartsCore.Kernel.Sketches
         /// <summary>Sets the base of a logarithmic axis.</summary>
         void SetLogBase(double newBase);
     }
+
+    /// <summary>An axis of a polar chart.</summary>
+    public interface IPolarAxis : IPlane
+    {
+        /// <summary>Gets or sets the radius of the axis origin.</summary>
+        float Ro { get; set; }
+
+        /// <summary>Called by the chart to give the axis what it measures.</summary>
+        void Initialize(PolarAxisOrientation orientation);
+    }
 }
 
-namespace LiveChartsCore.SkiaSharpView
+namespace LiveChartsCore.Kernel
 {
-    /// <summary>An axis of a cartesian chart.</summary>
-    public class Axis : ChartElement, ICartesianAxis
+    /// <summary>The base of the axes: the values every axis has, stored.</summary>
+    public abstract class Plane : ChartElement, IPlane
     {
         private double? _minLimit;
         private double? _maxLimit;
-        private double _step;
-
-        /// <summary>Raised when the chart starts measuring the axis.</summary>
-        public event Action<Chart, ICartesianAxis>? MeasureStarted;
 
         /// <inheritdoc />
         public string? Name { get; set => SetProperty(ref field, value); }
@@ -108,12 +123,6 @@ namespace LiveChartsCore.SkiaSharpView
         public double NameTextSize { get; set => SetProperty(ref field, value); } = 20;
         /// <summary>Gets or sets the padding of the name.</summary>
         public Padding NamePadding { get; set => SetProperty(ref field, value); } = new(5);
-        /// <summary>Gets or sets the alignment of the labels.</summary>
-        public Align? LabelsAlignment { get; set => SetProperty(ref field, value); }
-        /// <summary>Gets or sets the padding of the labels.</summary>
-        public Padding Padding { get; set => SetProperty(ref field, value); } = new(5);
-        /// <summary>Gets or sets how close the labels may be.</summary>
-        public float LabelsDensity { get; set => SetProperty(ref field, value); } = 0.85f;
         /// <summary>Gets or sets the function that turns a value into its label.</summary>
         public Func<double, string> Labeler { get; set => SetProperty(ref field, value); } = value => value.ToString();
         /// <summary>Gets or sets the smallest step between separators.</summary>
@@ -128,8 +137,6 @@ namespace LiveChartsCore.SkiaSharpView
         public double? MaxLimit { get => _maxLimit; set => SetProperty(ref _maxLimit, value); }
         /// <summary>Gets or sets the width of one unit of data.</summary>
         public double UnitWidth { get; set => SetProperty(ref field, value); } = 1;
-        /// <summary>Gets or sets the position.</summary>
-        public AxisPosition Position { get; set => SetProperty(ref field, value); }
         /// <summary>Gets or sets the rotation of the labels.</summary>
         public double LabelsRotation { get; set => SetProperty(ref field, value); }
         /// <summary>Gets or sets the size of the labels.</summary>
@@ -142,16 +149,75 @@ namespace LiveChartsCore.SkiaSharpView
         public IEnumerable<double>? CustomSeparators { get; set => SetProperty(ref field, value); }
         /// <summary>Gets or sets whether the axis runs backwards.</summary>
         public bool IsInverted { get; set => SetProperty(ref field, value); }
-        /// <summary>Gets or sets whether separators sit between units.</summary>
-        public bool SeparatorsAtCenter { get; set => SetProperty(ref field, value); } = true;
-        /// <summary>Gets or sets whether ticks sit between units.</summary>
-        public bool TicksAtCenter { get; set => SetProperty(ref field, value); } = true;
         /// <summary>Gets or sets the paint of the name.</summary>
         public Paint? NamePaint { get; set => SetProperty(ref field, value); }
         /// <summary>Gets or sets the paint of the labels.</summary>
         public Paint? LabelsPaint { get; set => SetProperty(ref field, value); }
         /// <summary>Gets or sets the paint of the separators.</summary>
         public Paint? SeparatorsPaint { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the animation duration; null to follow the chart.</summary>
+        public TimeSpan? AnimationsSpeed { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the animation easing; null to follow the chart.</summary>
+        public Func<float, float>? EasingFunction { get; set => SetProperty(ref field, value); }
+
+        /// <inheritdoc />
+        public Bounds DataBounds { get; } = new();
+        /// <inheritdoc />
+        public Bounds VisibleDataBounds { get; } = new();
+        /// <inheritdoc />
+        public double MotionMinLimit => MinLimit ?? VisibleDataBounds.Min;
+        /// <inheritdoc />
+        public double MotionMaxLimit => MaxLimit ?? VisibleDataBounds.Max;
+
+        /// <summary>Sets the limits, raising <see cref="ChartElement.PropertyChanged"/> only when asked.</summary>
+        protected void StoreLimits(double min, double max, bool notify)
+        {
+            if (notify)
+            {
+                MinLimit = min;
+                MaxLimit = max;
+                return;
+            }
+            _minLimit = min;
+            _maxLimit = max;
+        }
+
+        /// <inheritdoc />
+        public override void Invalidate(Chart chart) { }
+
+        /// <summary>Measures the name; text is not measured here, so it is empty.</summary>
+        public LvcSize GetNameLabelSize(Chart chart) => new();
+
+        /// <summary>Measures the space the axis needs; text is not measured here, so it is empty.</summary>
+        public LvcSize GetPossibleSize(Chart chart) => new();
+
+        /// <summary>Removes the axis from the chart (nothing is drawn here).</summary>
+        public void Delete(Chart chart) { }
+    }
+}
+
+namespace LiveChartsCore.SkiaSharpView
+{
+    /// <summary>An axis of a cartesian chart.</summary>
+    public class Axis : Plane, ICartesianAxis
+    {
+        private double _step;
+
+        /// <summary>Raised when the chart starts measuring the axis.</summary>
+        public event Action<Chart, ICartesianAxis>? MeasureStarted;
+
+        /// <summary>Gets or sets the alignment of the labels.</summary>
+        public Align? LabelsAlignment { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the padding of the labels.</summary>
+        public Padding Padding { get; set => SetProperty(ref field, value); } = new(5);
+        /// <summary>Gets or sets how close the labels may be.</summary>
+        public float LabelsDensity { get; set => SetProperty(ref field, value); } = 0.85f;
+        /// <summary>Gets or sets the position.</summary>
+        public AxisPosition Position { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets whether separators sit between units.</summary>
+        public bool SeparatorsAtCenter { get; set => SetProperty(ref field, value); } = true;
+        /// <summary>Gets or sets whether ticks sit between units.</summary>
+        public bool TicksAtCenter { get; set => SetProperty(ref field, value); } = true;
         /// <summary>Gets or sets the paint of the subseparators.</summary>
         public Paint? SubseparatorsPaint { get; set => SetProperty(ref field, value); }
         /// <summary>Gets or sets the number of subseparators.</summary>
@@ -174,10 +240,6 @@ namespace LiveChartsCore.SkiaSharpView
         public Padding CrosshairPadding { get; set => SetProperty(ref field, value); } = new(12, 8);
         /// <summary>Gets or sets whether the crosshair snaps to the closest point.</summary>
         public bool CrosshairSnapEnabled { get; set => SetProperty(ref field, value); }
-        /// <summary>Gets or sets the animation duration; null to follow the chart.</summary>
-        public TimeSpan? AnimationsSpeed { get; set => SetProperty(ref field, value); }
-        /// <summary>Gets or sets the animation easing; null to follow the chart.</summary>
-        public Func<float, float>? EasingFunction { get; set => SetProperty(ref field, value); }
         /// <summary>Gets or sets the smallest range zooming may reach.</summary>
         public double? MinZoomDelta { get; set => SetProperty(ref field, value); }
         /// <summary>Gets or sets how far panning may go past the data.</summary>
@@ -197,16 +259,8 @@ namespace LiveChartsCore.SkiaSharpView
         public LvcRectangle LabelsDesiredSize { get; set; }
         /// <inheritdoc />
         public LvcRectangle NameDesiredSize { get; set; }
-        /// <inheritdoc />
-        public LvcSize PossibleMaxLabelSize { get; private set; }
-        /// <inheritdoc />
-        public Bounds DataBounds { get; } = new();
-        /// <inheritdoc />
-        public Bounds VisibleDataBounds { get; } = new();
-        /// <inheritdoc />
-        public double MotionMinLimit => MinLimit ?? VisibleDataBounds.Min;
-        /// <inheritdoc />
-        public double MotionMaxLimit => MaxLimit ?? VisibleDataBounds.Max;
+        /// <summary>Gets the size of the largest label; text is not measured here, so it is empty.</summary>
+        public LvcSize PossibleMaxLabelSize => new();
         /// <summary>Gets the direction the chart measures the axis in.</summary>
         public AxisOrientation Orientation { get; private set; }
         /// <summary>Gets the base of the logarithmic scale.</summary>
@@ -225,16 +279,7 @@ namespace LiveChartsCore.SkiaSharpView
         /// <summary>Sets the limits; the shared axes take them too when asked.</summary>
         public void SetLimits(double min, double max, double step, bool propagateShared, bool notify)
         {
-            if (notify)
-            {
-                MinLimit = min;
-                MaxLimit = max;
-            }
-            else
-            {
-                _minLimit = min;
-                _maxLimit = max;
-            }
+            StoreLimits(min, max, notify);
             _step = step;
             if (!propagateShared || SharedWith is null) return;
             foreach (var axis in SharedWith)
@@ -244,23 +289,41 @@ namespace LiveChartsCore.SkiaSharpView
         /// <summary>Gets the limits.</summary>
         public AxisLimit GetLimits() => new(MinLimit, MaxLimit, _step);
 
-        /// <inheritdoc />
-        public override void Invalidate(Chart chart) { }
-
         /// <summary>Draws the crosshair at the pointer (nothing is drawn here).</summary>
         public void InvalidateCrosshair(Chart chart, LvcPoint pointerPosition) { }
 
         /// <summary>Removes the crosshair (nothing is drawn here).</summary>
         public void ClearCrosshair(Chart chart) { }
+    }
 
-        /// <summary>Measures the name; text is not measured here, so it is empty.</summary>
-        public LvcSize GetNameLabelSize(Chart chart) => new();
+    /// <summary>An axis of a polar chart: the angle or the radius.</summary>
+    public class PolarAxis : Plane, IPolarAxis
+    {
+        /// <summary>Raised when the chart gives the axis what it measures.</summary>
+        public event Action<IPolarAxis>? Initialized;
 
-        /// <summary>Measures the space the axis needs; text is not measured here, so it is empty.</summary>
-        public LvcSize GetPossibleSize(Chart chart) => PossibleMaxLabelSize;
+        /// <summary>Gets or sets the angle of the labels.</summary>
+        public double LabelsAngle { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the padding of the labels.</summary>
+        public Padding LabelsPadding { get; set => SetProperty(ref field, value); } = new(3);
+        /// <summary>Gets or sets the vertical alignment of the labels.</summary>
+        public Align LabelsVerticalAlignment { get; set => SetProperty(ref field, value); } = Align.Middle;
+        /// <summary>Gets or sets the horizontal alignment of the labels.</summary>
+        public Align LabelsHorizontalAlignment { get; set => SetProperty(ref field, value); } = Align.Middle;
+        /// <summary>Gets or sets the background of the labels.</summary>
+        public LvcColor LabelsBackground { get; set => SetProperty(ref field, value); }
 
-        /// <summary>Removes the axis from the chart (nothing is drawn here).</summary>
-        public void Delete(Chart chart) { }
+        /// <inheritdoc />
+        public float Ro { get; set; }
+        /// <summary>Gets what the axis measures.</summary>
+        public PolarAxisOrientation Orientation { get; private set; }
+
+        /// <inheritdoc />
+        public void Initialize(PolarAxisOrientation orientation)
+        {
+            Orientation = orientation;
+            Initialized?.Invoke(this);
+        }
     }
 
     /// <summary>An axis of dates: a value is a date's ticks.</summary>

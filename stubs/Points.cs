@@ -78,6 +78,9 @@ namespace LiveChartsCore.Kernel.Sketches
     /// <summary>A scatter series.</summary>
     public interface IScatterSeries : ICartesianSeries { }
 
+    /// <summary>A line series of a polar chart.</summary>
+    public interface IPolarLineSeries : ISeries { }
+
     /// <summary>A series that draws error bars.</summary>
     public interface IErrorSeries { }
 
@@ -249,6 +252,19 @@ namespace LiveChartsCore.Measure
         End,
         /// <summary>At the start of the bar.</summary>
         Start
+    }
+
+    /// <summary>Where a data label of a polar or pie series sits.</summary>
+    public enum PolarLabelsPosition
+    {
+        /// <summary>In the middle of the slice.</summary>
+        Middle,
+        /// <summary>At the outer edge.</summary>
+        Outer,
+        /// <summary>At the start angle.</summary>
+        Start,
+        /// <summary>At the end angle.</summary>
+        End
     }
 
     /// <summary>What the draw area clips.</summary>

@@ -355,6 +355,47 @@ namespace LiveChartsCore.SkiaSharpView
 
 namespace LiveChartsCore.SkiaSharpView.Maui
 {
+    /// <summary>A line series of a polar chart: the secondary value is the angle, the primary the radius.</summary>
+    public class PolarLineSeries<TModel, TVisual, TLabel>() : Series<TModel, TVisual, TLabel>(SeriesProperties.PolarSeries | SeriesProperties.Line), IPolarLineSeries, IStrokedAndFilled
+        where TVisual : IDrawnElement, new()
+    {
+        /// <summary>Gets or sets the stroke.</summary>
+        public Paint? Stroke { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the fill.</summary>
+        public Paint? Fill { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the size of the point geometries.</summary>
+        public double GeometrySize { get; set => SetProperty(ref field, value); } = 14;
+        /// <summary>Gets or sets how curved the line is, from 0 (straight) to 1.</summary>
+        public double LineSmoothness { get; set => SetProperty(ref field, value); } = 0.65;
+        /// <summary>Gets or sets whether a null value breaks the line.</summary>
+        public bool EnableNullSplitting { get; set => SetProperty(ref field, value); } = true;
+        /// <summary>Gets or sets the fill of the point geometries.</summary>
+        public Paint? GeometryFill { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the stroke of the point geometries.</summary>
+        public Paint? GeometryStroke { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets whether the line joins its last point to its first.</summary>
+        public bool IsClosed { get; set => SetProperty(ref field, value); } = true;
+        /// <summary>Gets or sets the index of the angle axis.</summary>
+        public int ScalesAngleAt { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the index of the radius axis.</summary>
+        public int ScalesRadiusAt { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets where the data labels sit.</summary>
+        public PolarLabelsPosition DataLabelsPosition { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the tool-tip text of the angle.</summary>
+        public Func<ChartPoint<TModel, TVisual, TLabel>, string>? AngleToolTipLabelFormatter { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the tool-tip text of the radius.</summary>
+        public Func<ChartPoint<TModel, TVisual, TLabel>, string>? RadiusToolTipLabelFormatter { get; set => SetProperty(ref field, value); }
+
+        /// <summary>Gets the bounds of the points on the given axes.</summary>
+        public SeriesBounds GetBounds(Chart chart, IPolarAxis angleAxis, IPolarAxis radiusAxis) => new(GetPointsBounds());
+
+        /// <inheritdoc />
+        public override string GetPrimaryToolTipText(ChartPoint point) => Format(RadiusToolTipLabelFormatter, point, point.Coordinate.PrimaryValue);
+
+        /// <inheritdoc />
+        public override string GetSecondaryToolTipText(ChartPoint point) => Format(AngleToolTipLabelFormatter, point, point.Coordinate.SecondaryValue);
+    }
+
     /// <summary>An area series stacked on the series of its group.</summary>
     public class StackedAreaSeries<TModel, TVisual, TLabel>() : LineSeries<TModel, TVisual, TLabel>(SeriesProperties.Line | SeriesProperties.Stacked)
         where TVisual : IDrawnElement, new()
