@@ -81,6 +81,13 @@ namespace LiveChartsCore.Kernel.Sketches
     /// <summary>A line series of a polar chart.</summary>
     public interface IPolarLineSeries : ISeries { }
 
+    /// <summary>A series of a pie chart.</summary>
+    public interface IPieSeries : ISeries
+    {
+        /// <summary>Gets or sets the tool-tip text of a slice.</summary>
+        Func<ChartPoint, string>? TooltipLabelFormatter { get; set; }
+    }
+
     /// <summary>A series that draws error bars.</summary>
     public interface IErrorSeries { }
 
@@ -265,6 +272,17 @@ namespace LiveChartsCore.Measure
         Start,
         /// <summary>At the end angle.</summary>
         End
+    }
+
+    /// <summary>Where a slice narrower than its column sits in it.</summary>
+    public enum RadialAlignment
+    {
+        /// <summary>At the outer edge.</summary>
+        Outer,
+        /// <summary>In the middle.</summary>
+        Center,
+        /// <summary>At the inner edge.</summary>
+        Inner
     }
 
     /// <summary>What the draw area clips.</summary>

@@ -140,7 +140,7 @@ namespace LiveChartsCore
         public ChartPoint<TModel, TVisual, TLabel> ConvertToTypedChartPoint(ChartPoint point) => (ChartPoint<TModel, TVisual, TLabel>)point;
 
         /// <summary>Gets the shape the legend shows for the series.</summary>
-        public IDrawnElement GetMiniatureGeometry(ChartPoint? point) => new TVisual();
+        public virtual IDrawnElement GetMiniatureGeometry(ChartPoint? point) => new TVisual();
 
         /// <summary>Gets the tool-tip text of the primary value.</summary>
         public virtual string GetPrimaryToolTipText(ChartPoint point) => Format(null, point, point.Coordinate.PrimaryValue);
@@ -306,10 +306,73 @@ namespace LiveChartsCore
         /// <summary>Gets or sets the stroke of the point geometries.</summary>
         public Paint? GeometryStroke { get; set => SetProperty(ref field, value); }
     }
+
+    /// <summary>The base of the pie series: each value a slice.</summary>
+    public abstract class CorePieSeries<TModel, TVisual, TLabel, TMiniatureGeometry>()
+        : Series<TModel, TVisual, TLabel>(SeriesProperties.PieSeries), IPieSeries, IStrokedAndFilled
+        where TVisual : IDrawnElement, new()
+        where TMiniatureGeometry : IDrawnElement, new()
+    {
+        /// <summary>Gets or sets the stroke.</summary>
+        public Paint? Stroke { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the fill.</summary>
+        public Paint? Fill { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets how far the slices move out from the centre.</summary>
+        public double Pushout { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the radius of the hole.</summary>
+        public double InnerRadius { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets how much smaller than the chart the slices are.</summary>
+        public double OuterRadiusOffset { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets how far a hovered slice moves out.</summary>
+        public double HoverPushout { get; set => SetProperty(ref field, value); } = 5;
+        /// <summary>Gets or sets the hole's radius added to the other series' ones.</summary>
+        public double RelativeInnerRadius { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the outer radius added to the other series' ones.</summary>
+        public double RelativeOuterRadius { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the largest width of a slice's column.</summary>
+        public double MaxRadialColumnWidth { get; set => SetProperty(ref field, value); } = double.MaxValue;
+        /// <summary>Gets or sets where a narrower slice sits in its column.</summary>
+        public RadialAlignment RadialAlign { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the radius of the slices' corners.</summary>
+        public double CornerRadius { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets whether the corners bend inwards.</summary>
+        public bool InvertedCornerRadius { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets whether the series fills what the others leave.</summary>
+        public bool IsFillSeries { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets whether the slices start at the smallest value rather than at zero.</summary>
+        public bool IsRelativeToMinValue { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets where the data labels sit.</summary>
+        public PolarLabelsPosition DataLabelsPosition { get; set => SetProperty(ref field, value); }
+        /// <summary>Gets or sets the tool-tip text of a slice.</summary>
+        public Func<ChartPoint<TModel, TVisual, TLabel>, string>? ToolTipLabelFormatter { get; set => SetProperty(ref field, value); }
+
+        Func<ChartPoint, string>? IPieSeries.TooltipLabelFormatter
+        {
+            get => Untyped(ToolTipLabelFormatter);
+            set => ToolTipLabelFormatter = value;
+        }
+
+        /// <summary>Gets the bounds of the slices.</summary>
+        public DimensionalBounds GetBounds(Chart chart) => GetPointsBounds();
+
+        /// <inheritdoc />
+        public override IDrawnElement GetMiniatureGeometry(ChartPoint? point) => new TMiniatureGeometry();
+
+        /// <inheritdoc />
+        public override string GetPrimaryToolTipText(ChartPoint point) => Format(ToolTipLabelFormatter, point, point.Coordinate.PrimaryValue);
+    }
 }
 
 namespace LiveChartsCore.SkiaSharpView
 {
+    using LiveChartsCore.SkiaSharpView.Drawing.Geometries;
+
+    /// <summary>A pie series: each value a slice, a circle in the legend.</summary>
+    public class PieSeries<TModel, TVisual, TLabel> : CorePieSeries<TModel, TVisual, TLabel, CircleGeometry>
+        where TVisual : IDrawnElement, new()
+    {
+    }
+
     /// <summary>A bar series whose bars grow sideways.</summary>
     public class RowSeries<TModel, TVisual, TLabel>() : BarSeries<TModel, TVisual, TLabel>(SeriesProperties.PrimaryAxisHorizontalOrientation)
         where TVisual : IDrawnElement, new()
