@@ -6,7 +6,7 @@ namespace LiveChartsCore.SkiaSharpView.Maui;
 /// A property of an element: its default value and what runs when it changes.
 /// </summary>
 /// <typeparam name="T">The type of the value.</typeparam>
-public class UIProperty<T>(T defaultValue, Delegate onChanged)
+internal class UIProperty<T>(T defaultValue, Delegate onChanged)
 {
     /// <summary>Gets the default value.</summary>
     public T DefaultValue { get; } = defaultValue;

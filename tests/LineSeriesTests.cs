@@ -60,6 +60,27 @@ public class LineSeriesTests
     }
 
     [Fact]
+    public void ASeriesCommandSetTwiceRunsOnceAndANullOrRefusingCommandIsSkipped()
+    {
+        var xaml = Load("Values=\"1\"");
+        var replaced = new RecordingCommand();
+        var current = new RecordingCommand();
+        var refused = new RecordingCommand(canExecute: false);
+        xaml.PointMeasuredCommand = replaced;
+        xaml.PointMeasuredCommand = current;
+        xaml.PointCreatedCommand = refused;
+        xaml.PropertyChangedCommand = new RecordingCommand();
+        xaml.PropertyChangedCommand = null;
+
+        xaml.Invalidate(new Chart());
+        xaml.GeometrySize = 3;
+
+        Assert.Empty(replaced.Runs);
+        Assert.Single(current.Runs);
+        Assert.Empty(refused.Runs);
+    }
+
+    [Fact]
     public void PointerCommandsRunWithTheChartAndThePoints()
     {
         var xaml = Load("Values=\"1, 5, 2\"");
