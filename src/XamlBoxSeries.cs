@@ -176,7 +176,7 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
     public static readonly BindableProperty DataLabelsTranslateProperty =
         BindableProperty.Create(
             nameof(DataLabelsTranslate),
-            typeof(LvcPoint),
+            typeof(LvcPoint?),
             typeof(XamlBoxSeries<TModel, TVisual, TLabel>),
             defaultValue: _defaultBoxSeries.DataLabelsTranslate);
 
@@ -296,7 +296,7 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
     public static readonly BindableProperty AnimationsSpeedProperty =
         BindableProperty.Create(
             nameof(AnimationsSpeed),
-            typeof(TimeSpan),
+            typeof(TimeSpan?),
             typeof(XamlBoxSeries<TModel, TVisual, TLabel>),
             defaultValue: _defaultBoxSeries.AnimationsSpeed);
 
@@ -947,6 +947,10 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
 
             case nameof(ClippingMode):
                 _baseType.ClippingMode = (ClipMode)GetValue(ClippingModeProperty);
+                break;
+
+            case nameof(SeriesProperties):
+                ((IInternalSeries)_baseType).SeriesProperties = (SeriesProperties)GetValue(SeriesPropertiesProperty);
                 break;
 
             // This is the one case where the wrapper name and the target member differ: SeriesName

@@ -36,11 +36,9 @@ namespace LiveChartsCore.SkiaSharpView.Maui
 
         /// <summary>
         /// Bindable defaults are read from these shared instances so that an unset property reports
-        /// the same value the wrapped label starts with. The geometry used for defaults is given
-        /// Start alignment on both axes, so VerticalAlign and HorizontalAlign default to Start
-        /// here.
+        /// the same value the wrapped label starts with.
         /// </summary>
-        private static readonly LabelGeometry _defaultDrawnLabel = new() { HorizontalAlign = Align.Start, VerticalAlign = Align.Start };
+        private static readonly LabelGeometry _defaultDrawnLabel = new();
         private static readonly DrawnLabelVisual _defaultDrawnLabelVisual = new();
 
         /// <summary>
@@ -289,6 +287,9 @@ namespace LiveChartsCore.SkiaSharpView.Maui
                     return;
                 case "MaxWidth":
                     DrawnLabel.MaxWidth = (float)GetValue(MaxWidthProperty)!;
+                    return;
+                case "HasTransform":
+                    DrawnLabel.HasTransform = (bool)GetValue(HasTransformProperty)!;
                     return;
                 case "ClippingBounds":
                     DrawnLabel.ClippingBounds = (LvcRectangle)GetValue(ClippingBoundsProperty)!;

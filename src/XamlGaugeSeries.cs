@@ -215,7 +215,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
         _defaultPieSeries.DataPadding, BindingMode.OneWay);
 
     public static readonly BindableProperty AnimationsSpeedProperty = BindableProperty.Create(
-        nameof(AnimationsSpeed), typeof(TimeSpan), typeof(XamlGaugeSeries<TVisual, TLabel>),
+        nameof(AnimationsSpeed), typeof(TimeSpan?), typeof(XamlGaugeSeries<TVisual, TLabel>),
         _defaultPieSeries.AnimationsSpeed, BindingMode.OneWay);
 
     public static readonly BindableProperty EasingFunctionProperty = BindableProperty.Create(
@@ -1007,6 +1007,10 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
 
             case "ToolTipLabelFormatter":
                 ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).ToolTipLabelFormatter = (Func<ChartPoint<ObservableValue, TVisual, TLabel>, string>?)GetValue(ToolTipLabelFormatterProperty);
+                break;
+
+            case "SeriesProperties":
+                ((IInternalSeries)_baseType).SeriesProperties = (SeriesProperties)GetValue(SeriesPropertiesProperty);
                 break;
 
             case "SeriesName":

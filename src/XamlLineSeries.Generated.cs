@@ -118,7 +118,7 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
         global::Microsoft.Maui.Controls.BindableProperty.Create("DataLabelsPosition", typeof(global::LiveChartsCore.Measure.DataLabelsPosition), typeof(XamlLineSeries<TModel, TVisual, TLabel>), _defaultLineSeries.DataLabelsPosition);
 
     public static readonly global::Microsoft.Maui.Controls.BindableProperty DataLabelsTranslateProperty =
-        global::Microsoft.Maui.Controls.BindableProperty.Create("DataLabelsTranslate", typeof(global::LiveChartsCore.Drawing.LvcPoint), typeof(XamlLineSeries<TModel, TVisual, TLabel>), _defaultLineSeries.DataLabelsTranslate);
+        global::Microsoft.Maui.Controls.BindableProperty.Create("DataLabelsTranslate", typeof(global::LiveChartsCore.Drawing.LvcPoint?), typeof(XamlLineSeries<TModel, TVisual, TLabel>), _defaultLineSeries.DataLabelsTranslate);
 
     public static readonly global::Microsoft.Maui.Controls.BindableProperty XToolTipLabelFormatterProperty =
         global::Microsoft.Maui.Controls.BindableProperty.Create("XToolTipLabelFormatter", typeof(global::System.Func<LiveChartsCore.Kernel.ChartPoint, System.String>), typeof(XamlLineSeries<TModel, TVisual, TLabel>), _defaultLineSeries.XToolTipLabelFormatter);
@@ -163,7 +163,7 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
         global::Microsoft.Maui.Controls.BindableProperty.Create("DataPadding", typeof(global::LiveChartsCore.Drawing.LvcPoint), typeof(XamlLineSeries<TModel, TVisual, TLabel>), _defaultLineSeries.DataPadding);
 
     public static readonly global::Microsoft.Maui.Controls.BindableProperty AnimationsSpeedProperty =
-        global::Microsoft.Maui.Controls.BindableProperty.Create("AnimationsSpeed", typeof(global::System.TimeSpan), typeof(XamlLineSeries<TModel, TVisual, TLabel>), _defaultLineSeries.AnimationsSpeed);
+        global::Microsoft.Maui.Controls.BindableProperty.Create("AnimationsSpeed", typeof(global::System.TimeSpan?), typeof(XamlLineSeries<TModel, TVisual, TLabel>), _defaultLineSeries.AnimationsSpeed);
 
     public static readonly global::Microsoft.Maui.Controls.BindableProperty EasingFunctionProperty =
         global::Microsoft.Maui.Controls.BindableProperty.Create("EasingFunction", typeof(global::System.Func<System.Single, System.Single>), typeof(XamlLineSeries<TModel, TVisual, TLabel>), _defaultLineSeries.EasingFunction);
@@ -787,8 +787,7 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 _baseType.DataLabelsPosition = (global::LiveChartsCore.Measure.DataLabelsPosition)GetValue(DataLabelsPositionProperty); break;
             case "DataLabelsTranslate":
                 // Unboxing a stored LvcPoint to Nullable<LvcPoint> is allowed by the language.
-                // This is why the bindable type can be the plain struct while the wrapped member
-                // is nullable.
+                // The bindable type is nullable like the wrapped member, so null passes through.
                 _baseType.DataLabelsTranslate = (global::System.Nullable<LiveChartsCore.Drawing.LvcPoint>)GetValue(DataLabelsTranslateProperty); break;
             case "XToolTipLabelFormatter":
                 // The bindable type is Func<ChartPoint, string>. Casting it to the typed-point
@@ -799,6 +798,8 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 _baseType.YToolTipLabelFormatter = (global::System.Func<LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>, System.String>)GetValue(YToolTipLabelFormatterProperty); break;
             case "ClippingMode":
                 _baseType.ClippingMode = (global::LiveChartsCore.Measure.ClipMode)GetValue(ClippingModeProperty); break;
+            case "SeriesProperties":
+                ((IInternalSeries)_baseType).SeriesProperties = (LiveChartsCore.Kernel.SeriesProperties)GetValue(SeriesPropertiesProperty); break;
             case "SeriesName":
                 _baseType.Name = (System.String)GetValue(SeriesNameProperty); break;
             case "Values":

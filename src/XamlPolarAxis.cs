@@ -805,7 +805,7 @@ public class XamlPolarAxis : EmptyContentView, IPolarAxis, IXamlWrapper<PolarAxi
     /// </summary>
     public static readonly BindableProperty AnimationsSpeedProperty = BindableProperty.Create(
         nameof(AnimationsSpeed),
-        typeof(TimeSpan),
+        typeof(TimeSpan?),
         typeof(XamlPolarAxis),
         _defaultPolarAxis.AnimationsSpeed);
 

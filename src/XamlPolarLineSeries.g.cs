@@ -129,7 +129,7 @@ public partial class XamlPolarLineSeries<TModel, TVisual, TLabel>
     public global::LiveChartsCore.Drawing.LvcPoint DataPadding { get => ((global::LiveChartsCore.SkiaSharpView.Maui.PolarLineSeries<TModel, TVisual, TLabel>)_baseType).DataPadding; set => SetValue(DataPaddingProperty, value); }
 
     /// <summary>Identifies the <see cref="AnimationsSpeed" /> XAML bindable property.</summary> 
-    public static readonly global::Microsoft.Maui.Controls.BindableProperty AnimationsSpeedProperty = global::Microsoft.Maui.Controls.BindableProperty.Create("AnimationsSpeed", typeof(global::System.TimeSpan), typeof(global::LiveChartsCore.SkiaSharpView.Maui.XamlPolarLineSeries<TModel, TVisual, TLabel>), defaultValue: _defaultPolarLineSeries.AnimationsSpeed, defaultBindingMode: global::Microsoft.Maui.Controls.BindingMode.OneWay);
+    public static readonly global::Microsoft.Maui.Controls.BindableProperty AnimationsSpeedProperty = global::Microsoft.Maui.Controls.BindableProperty.Create("AnimationsSpeed", typeof(global::System.TimeSpan?), typeof(global::LiveChartsCore.SkiaSharpView.Maui.XamlPolarLineSeries<TModel, TVisual, TLabel>), defaultValue: _defaultPolarLineSeries.AnimationsSpeed, defaultBindingMode: global::Microsoft.Maui.Controls.BindingMode.OneWay);
     public global::System.TimeSpan? AnimationsSpeed { get => ((global::LiveChartsCore.SkiaSharpView.Maui.PolarLineSeries<TModel, TVisual, TLabel>)_baseType).AnimationsSpeed; set => SetValue(AnimationsSpeedProperty, value); }
 
     /// <summary>Identifies the <see cref="EasingFunction" /> XAML bindable property.</summary> 
@@ -374,6 +374,9 @@ public partial class XamlPolarLineSeries<TModel, TVisual, TLabel>
                 break;
             case nameof(RadiusToolTipLabelFormatter):
                 ((global::LiveChartsCore.SkiaSharpView.Maui.PolarLineSeries<TModel, TVisual, TLabel>)_baseType).RadiusToolTipLabelFormatter = (global::System.Func<global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>, string>)GetValue(RadiusToolTipLabelFormatterProperty);
+                break;
+            case nameof(SeriesProperties):
+                ((global::LiveChartsCore.IInternalSeries)_baseType).SeriesProperties = (global::LiveChartsCore.Kernel.SeriesProperties)GetValue(SeriesPropertiesProperty);
                 break;
             case nameof(SeriesName):
                 ((global::LiveChartsCore.SkiaSharpView.Maui.PolarLineSeries<TModel, TVisual, TLabel>)_baseType).Name = (string)GetValue(SeriesNameProperty);

@@ -654,6 +654,9 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                 ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).ClippingMode = (LiveChartsCore.Measure.ClipMode)GetValue(ClippingModeProperty);
                 break;
             // The case key is the bindable name SeriesName, but the inner member it sets is Name.
+            case "SeriesProperties":
+                ((LiveChartsCore.IInternalSeries)_baseType).SeriesProperties = (LiveChartsCore.Kernel.SeriesProperties)GetValue(SeriesPropertiesProperty);
+                break;
             case "SeriesName":
                 ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).Name = (string)GetValue(SeriesNameProperty);
                 break;
@@ -685,7 +688,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
             case "DataPadding":
                 ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataPadding = (LiveChartsCore.Drawing.LvcPoint)GetValue(DataPaddingProperty);
                 break;
-            // Registered as TimeSpan but read back as TimeSpan?. The cast accepts either a boxed
+            // Registered and read back as TimeSpan?. The cast accepts either a boxed
             // TimeSpan or null.
             case "AnimationsSpeed":
                 ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).AnimationsSpeed = (System.Nullable<System.TimeSpan>)GetValue(AnimationsSpeedProperty);
@@ -877,11 +880,11 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
         BindableProperty.Create("DataLabelsPosition", typeof(LiveChartsCore.Measure.DataLabelsPosition), typeof(XamlRowSeries<TModel, TVisual, TLabel>), _defaultRowSeries.DataLabelsPosition);
 
     /// <summary>
-    /// Registered as LvcPoint, while the CLR property is LvcPoint?. The nullable cast in
+    /// Registered as LvcPoint?, like the CLR property. The nullable cast in
     /// MapChangeToBaseType reads either form.
     /// </summary>
     public static readonly BindableProperty DataLabelsTranslateProperty =
-        BindableProperty.Create("DataLabelsTranslate", typeof(LiveChartsCore.Drawing.LvcPoint), typeof(XamlRowSeries<TModel, TVisual, TLabel>), _defaultRowSeries.DataLabelsTranslate);
+        BindableProperty.Create("DataLabelsTranslate", typeof(LiveChartsCore.Drawing.LvcPoint?), typeof(XamlRowSeries<TModel, TVisual, TLabel>), _defaultRowSeries.DataLabelsTranslate);
 
     public static readonly BindableProperty XToolTipLabelFormatterProperty =
         BindableProperty.Create("XToolTipLabelFormatter", typeof(Func<LiveChartsCore.Kernel.ChartPoint,string>), typeof(XamlRowSeries<TModel, TVisual, TLabel>), _defaultRowSeries.XToolTipLabelFormatter);
@@ -934,10 +937,10 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
         BindableProperty.Create("DataPadding", typeof(LiveChartsCore.Drawing.LvcPoint), typeof(XamlRowSeries<TModel, TVisual, TLabel>), _defaultRowSeries.DataPadding);
 
     /// <summary>
-    /// The registered type is TimeSpan, while the CLR property and the mapping use TimeSpan?.
+    /// The registered type is TimeSpan?, like the CLR property and the mapping.
     /// </summary>
     public static readonly BindableProperty AnimationsSpeedProperty =
-        BindableProperty.Create("AnimationsSpeed", typeof(TimeSpan), typeof(XamlRowSeries<TModel, TVisual, TLabel>), _defaultRowSeries.AnimationsSpeed);
+        BindableProperty.Create("AnimationsSpeed", typeof(TimeSpan?), typeof(XamlRowSeries<TModel, TVisual, TLabel>), _defaultRowSeries.AnimationsSpeed);
 
     public static readonly BindableProperty EasingFunctionProperty =
         BindableProperty.Create("EasingFunction", typeof(Func<float,float>), typeof(XamlRowSeries<TModel, TVisual, TLabel>), _defaultRowSeries.EasingFunction);

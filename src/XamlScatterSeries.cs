@@ -70,7 +70,7 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 	/// <inheritdoc cref="LiveChartsCore.ScatterSeries<TModel, TVisual, TLabel>.StackGroup" />
 	public static readonly BindableProperty StackGroupProperty = BindableProperty.Create(
         nameof(StackGroup),
-        typeof(int),
+        typeof(int?),
         typeof(XamlScatterSeries<TModel, TVisual, TLabel>),
         _defaultScatterSeries.StackGroup,
         BindingMode.TwoWay, null, null, null, null, null);
@@ -118,7 +118,7 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 	/// <inheritdoc cref="LiveChartsCore.ScatterSeries<TModel, TVisual, TLabel>.DataLabelsTranslate" />
 	public static readonly BindableProperty DataLabelsTranslateProperty = BindableProperty.Create(
         nameof(DataLabelsTranslate),
-        typeof(LiveChartsCore.Drawing.LvcPoint),
+        typeof(LiveChartsCore.Drawing.LvcPoint?),
         typeof(XamlScatterSeries<TModel, TVisual, TLabel>),
         _defaultScatterSeries.DataLabelsTranslate,
         BindingMode.TwoWay, null, null, null, null, null);
@@ -238,7 +238,7 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 	/// <inheritdoc cref="LiveChartsCore.ScatterSeries<TModel, TVisual, TLabel>.AnimationsSpeed" />
 	public static readonly BindableProperty AnimationsSpeedProperty = BindableProperty.Create(
         nameof(AnimationsSpeed),
-        typeof(System.TimeSpan),
+        typeof(System.TimeSpan?),
         typeof(XamlScatterSeries<TModel, TVisual, TLabel>),
         _defaultScatterSeries.AnimationsSpeed,
         BindingMode.TwoWay, null, null, null, null, null);
@@ -1071,8 +1071,8 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 	/// <summary>
 	/// Copies a changed bindable value into the core series. The keys are the nameof values also
 	/// passed to BindableProperty.Create, so renaming a property must change both places. A name
-	/// with no case here changes only the bindable store and leaves the core untouched. The
-	/// SeriesProperties property and every name raised by the base class are such names.
+	/// with no case here changes only the bindable store and leaves the core untouched. Every name
+	/// raised by the base class is such a name.
 	/// </summary>
 	private void MapChangeToBaseType(string? propertyName = null)
 	{
@@ -1140,6 +1140,10 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 
 			case nameof(ClippingMode):
 						_baseType.ClippingMode = (LiveChartsCore.Measure.ClipMode)GetValue(ClippingModeProperty);
+						break;
+
+			case nameof(SeriesProperties):
+						((LiveChartsCore.IInternalSeries)_baseType).SeriesProperties = (LiveChartsCore.Kernel.SeriesProperties)GetValue(SeriesPropertiesProperty);
 						break;
 
 			case nameof(SeriesName):

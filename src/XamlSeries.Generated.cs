@@ -154,7 +154,7 @@ namespace LiveChartsCore.SkiaSharpView.Maui
         public static readonly global::Microsoft.Maui.Controls.BindableProperty DataLabelsTranslateProperty =
             global::Microsoft.Maui.Controls.BindableProperty.Create(
                 "DataLabelsTranslate",
-                typeof(global::LiveChartsCore.Drawing.LvcPoint),
+                typeof(global::LiveChartsCore.Drawing.LvcPoint?),
                 typeof(global::LiveChartsCore.SkiaSharpView.Maui.XamlStackedAreaSeries<TModel, TVisual, TLabel>),
                 _defaultStackedAreaSeries.DataLabelsTranslate,
                 defaultBindingMode: global::Microsoft.Maui.Controls.BindingMode.OneWay);
@@ -290,7 +290,7 @@ namespace LiveChartsCore.SkiaSharpView.Maui
         public static readonly global::Microsoft.Maui.Controls.BindableProperty AnimationsSpeedProperty =
             global::Microsoft.Maui.Controls.BindableProperty.Create(
                 "AnimationsSpeed",
-                typeof(global::System.TimeSpan),
+                typeof(global::System.TimeSpan?),
                 typeof(global::LiveChartsCore.SkiaSharpView.Maui.XamlStackedAreaSeries<TModel, TVisual, TLabel>),
                 _defaultStackedAreaSeries.AnimationsSpeed,
                 defaultBindingMode: global::Microsoft.Maui.Controls.BindingMode.OneWay);
@@ -907,8 +907,8 @@ namespace LiveChartsCore.SkiaSharpView.Maui
                     _baseType.DataLabelsPosition = (global::LiveChartsCore.Measure.DataLabelsPosition)GetValue(DataLabelsPositionProperty);
                     break;
                 case "DataLabelsTranslate":
-                    // The bindable property is registered with the non-nullable LvcPoint type, but
-                    // the series member is nullable. Casting to LvcPoint? means a stored null
+                    // The bindable property is registered with the nullable LvcPoint? type, like
+                    // the series member. Casting to LvcPoint? means a stored null
                     // unboxes to null instead of throwing.
                     _baseType.DataLabelsTranslate = (global::LiveChartsCore.Drawing.LvcPoint?)GetValue(DataLabelsTranslateProperty);
                     break;
@@ -925,6 +925,9 @@ namespace LiveChartsCore.SkiaSharpView.Maui
                     break;
                 case "ClippingMode":
                     _baseType.ClippingMode = (global::LiveChartsCore.Measure.ClipMode)GetValue(ClippingModeProperty);
+                    break;
+                case "SeriesProperties":
+                    ((global::LiveChartsCore.IInternalSeries)_baseType).SeriesProperties = (global::LiveChartsCore.Kernel.SeriesProperties)GetValue(SeriesPropertiesProperty);
                     break;
                 case "SeriesName":
                     // The bindable property is named SeriesName, while the wrapped member is Name.
@@ -970,7 +973,7 @@ namespace LiveChartsCore.SkiaSharpView.Maui
                     break;
                 case "AnimationsSpeed":
                     // AnimationsSpeed is nullable on the series, and the bindable property is
-                    // registered with the non-nullable TimeSpan. Casting to TimeSpan? accepts
+                    // registered with the nullable TimeSpan?. Casting to TimeSpan? accepts
                     // either a boxed TimeSpan or null.
                     _baseType.AnimationsSpeed = (global::System.TimeSpan?)GetValue(AnimationsSpeedProperty);
                     break;

@@ -22,8 +22,10 @@ public class CartesianSeriesTests
         var measured = new RecordingCommand();
         xaml.PointMeasuredCommand = measured;
 
+        xaml.SeriesProperties = SeriesProperties.Stacked;
         xaml.Invalidate(new Chart());
 
+        Assert.Equal(SeriesProperties.Stacked, series.SeriesProperties);
         Assert.Equal((30d, 3d), (series.MaxBarWidth, series.Padding));
         Assert.Equal([2d, 4d], measured.Runs.Cast<ChartPoint>().Select(point => point.Coordinate.PrimaryValue));
     }
@@ -64,6 +66,8 @@ public class CartesianSeriesTests
 
         Assert.Equal(8, series.MinGeometrySize);
         Assert.Equal(3, xaml.GetStackGroup());
+        xaml.StackGroup = null;
+        Assert.Null(series.StackGroup);
         var pressed = Assert.IsType<CommandParameters<IChartView, IEnumerable<ChartPoint<double, CircleGeometry, LabelGeometry>>>>(Assert.Single(down.Runs));
         Assert.Equal([9d], pressed.Args.Select(point => point.Model));
     }

@@ -49,6 +49,16 @@ public class GaugeTests
     }
 
     [Fact]
+    public void AGaugeSpeedSetToNullClearsTheSeriesSpeed()
+    {
+        var xaml = new Gauge { AnimationsSpeed = TimeSpan.FromSeconds(1) };
+
+        xaml.AnimationsSpeed = null;
+
+        Assert.Null(Wrapped(xaml).AnimationsSpeed);
+    }
+
+    [Fact]
     public void SettingTheSameGaugeValueTwiceWritesOnce()
     {
         var xaml = new Gauge();

@@ -34,6 +34,19 @@ public class PolarTests
     }
 
     [Fact]
+    public void PolarAxisLimitsAndSpeedClearToNull()
+    {
+        var xaml = Xaml.Load<XamlPolarAxis>("<lvc:XamlPolarAxis MinLimit=\"0\" MaxLimit=\"360\" />");
+        xaml.AnimationsSpeed = TimeSpan.FromSeconds(1);
+
+        xaml.MinLimit = null;
+        xaml.MaxLimit = null;
+        xaml.AnimationsSpeed = null;
+
+        Assert.Equal((null, null, null), (xaml.MinLimit, xaml.MaxLimit, xaml.AnimationsSpeed));
+    }
+
+    [Fact]
     public void InitializingThePolarAxisSetsItsOrientationAndRunsInitializedCommand()
     {
         var xaml = new XamlPolarAxis();

@@ -40,7 +40,7 @@ public class VisualTests
     public void DrawnLabelDeclaredInXamlReachesTheLabelAndTheVisual()
     {
         var xaml = Xaml.Load<XamlDrawnLabelVisual>(
-            "<lvc:XamlDrawnLabelVisual Text=\"Peak\" TextSize=\"16\" Paint=\"#e91e63\" Background=\"#20000000\" Padding=\"4\" X=\"10\" Y=\"20\" ZIndex=\"3\" />");
+            "<lvc:XamlDrawnLabelVisual Text=\"Peak\" TextSize=\"16\" Paint=\"#e91e63\" Background=\"#20000000\" Padding=\"4\" X=\"10\" Y=\"20\" ZIndex=\"3\" HorizontalAlign=\"Start\" VerticalAlign=\"Start\" />");
         var visual = ((IXamlWrapper<DrawnLabelVisual>)xaml).WrappedObject;
         var pressed = new RecordingCommand();
         xaml.PointerDownCommand = pressed;
@@ -51,6 +51,7 @@ public class VisualTests
         Assert.Equal(new LvcColor(0xe9, 0x1e, 0x63), ((SolidColorPaint)visual.Label.Paint!).Color);
         Assert.Equal(new LvcColor(0, 0, 0, 0x20), visual.Label.Background);
         Assert.Equal(3, visual.ZIndex);
+        Assert.Equal((Align.Start, Align.Start), (visual.Label.HorizontalAlign, visual.Label.VerticalAlign));
         Assert.Equal(new LvcPoint(10, 20), xaml.GetHitBox().Location);
         Assert.Same(visual, Assert.IsType<CommandParameters<object?, VisualElementEventArgs>>(Assert.Single(pressed.Runs)).Sender);
     }
