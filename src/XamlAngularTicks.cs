@@ -114,43 +114,43 @@ public class XamlAngularTicks : Handlers.EmptyContentView, LiveChartsCore.Kernel
     /// Paint.
     /// </summary>
     [System.ComponentModel.TypeConverter(typeof(SkiaSharpView.TypeConverters.HexToPaintTypeConverter))]
-    public LiveChartsCore.Painting.Paint LabelsPaint { get => ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).LabelsPaint; set => SetValue(LabelsPaintProperty, value); }
+    public LiveChartsCore.Painting.Paint LabelsPaint { get => _baseType.LabelsPaint; set => SetValue(LabelsPaintProperty, value); }
 
     /// <summary>
     /// In XAML this property can be set from a hex color string, which the converter turns into a
     /// Paint.
     /// </summary>
     [System.ComponentModel.TypeConverter(typeof(SkiaSharpView.TypeConverters.HexToPaintTypeConverter))]
-    public LiveChartsCore.Painting.Paint Stroke { get => ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).Stroke; set => SetValue(StrokeProperty, value); }
-    public double OuterOffset { get => ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).OuterOffset; set => SetValue(OuterOffsetProperty, value); }
-    public double LabelsOuterOffset { get => ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).LabelsOuterOffset; set => SetValue(LabelsOuterOffsetProperty, value); }
-    public double TicksLength { get => ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).TicksLength; set => SetValue(TicksLengthProperty, value); }
-    public double LabelsSize { get => ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).LabelsSize; set => SetValue(LabelsSizeProperty, value); }
+    public LiveChartsCore.Painting.Paint Stroke { get => _baseType.Stroke; set => SetValue(StrokeProperty, value); }
+    public double OuterOffset { get => _baseType.OuterOffset; set => SetValue(OuterOffsetProperty, value); }
+    public double LabelsOuterOffset { get => _baseType.LabelsOuterOffset; set => SetValue(LabelsOuterOffsetProperty, value); }
+    public double TicksLength { get => _baseType.TicksLength; set => SetValue(TicksLengthProperty, value); }
+    public double LabelsSize { get => _baseType.LabelsSize; set => SetValue(LabelsSizeProperty, value); }
     /// <summary>
     /// A null labeler is stored as given. This wrapper does not check it.
     /// </summary>
-    public Func<double, string> Labeler { get => ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).Labeler; set => SetValue(LabelerProperty, value); }
-    public double X { get => ((LiveChartsCore.VisualElements.VisualElement)_baseType).X; set => SetValue(XProperty, value); }
-    public double Y { get => ((LiveChartsCore.VisualElements.VisualElement)_baseType).Y; set => SetValue(YProperty, value); }
-    public double Rotation { get => ((LiveChartsCore.VisualElements.VisualElement)_baseType).Rotation; set => SetValue(RotationProperty, value); }
+    public Func<double, string> Labeler { get => _baseType.Labeler; set => SetValue(LabelerProperty, value); }
+    public double X { get => _baseType.X; set => SetValue(XProperty, value); }
+    public double Y { get => _baseType.Y; set => SetValue(YProperty, value); }
+    public double Rotation { get => _baseType.Rotation; set => SetValue(RotationProperty, value); }
 
     /// <summary>
     /// In XAML this property can be set from a point string, which the converter turns into an
     /// LvcPoint.
     /// </summary>
     [System.ComponentModel.TypeConverter(typeof(SkiaSharpView.TypeConverters.PointTypeConverter))]
-    public LiveChartsCore.Drawing.LvcPoint Translate { get => ((LiveChartsCore.VisualElements.VisualElement)_baseType).Translate; set => SetValue(TranslateProperty, value); }
-    public LiveChartsCore.Measure.MeasureUnit LocationUnit { get => ((LiveChartsCore.VisualElements.VisualElement)_baseType).LocationUnit; set => SetValue(LocationUnitProperty, value); }
-    public int ScalesXAt { get => ((LiveChartsCore.VisualElements.VisualElement)_baseType).ScalesXAt; set => SetValue(ScalesXAtProperty, value); }
-    public int ScalesYAt { get => ((LiveChartsCore.VisualElements.VisualElement)_baseType).ScalesYAt; set => SetValue(ScalesYAtProperty, value); }
-    public int ZIndex { get => ((LiveChartsCore.VisualElements.VisualElement)_baseType).ZIndex; set => SetValue(ZIndexProperty, value); }
+    public LiveChartsCore.Drawing.LvcPoint Translate { get => _baseType.Translate; set => SetValue(TranslateProperty, value); }
+    public LiveChartsCore.Measure.MeasureUnit LocationUnit { get => _baseType.LocationUnit; set => SetValue(LocationUnitProperty, value); }
+    public int ScalesXAt { get => _baseType.ScalesXAt; set => SetValue(ScalesXAtProperty, value); }
+    public int ScalesYAt { get => _baseType.ScalesYAt; set => SetValue(ScalesYAtProperty, value); }
+    public int ZIndex { get => _baseType.ZIndex; set => SetValue(ZIndexProperty, value); }
     /// <summary>
     /// The chart receives the wrapped element's source, not this view, so the chart works with the
     /// underlying element directly.
     /// </summary>
     LiveChartsCore.Kernel.ChartElement LiveChartsCore.Kernel.IChartElement.ChartElementSource { get => ((LiveChartsCore.Kernel.IChartElement)_baseType).ChartElementSource; }
-    public object Tag { get => ((LiveChartsCore.Kernel.ChartElement)_baseType).Tag; set => SetValue(TagProperty, value); }
-    public bool IsVisible { get => ((LiveChartsCore.Kernel.ChartElement)_baseType).IsVisible; set => SetValue(IsVisibleProperty, value); }
+    public object Tag { get => _baseType.Tag; set => SetValue(TagProperty, value); }
+    public bool IsVisible { get => _baseType.IsVisible; set => SetValue(IsVisibleProperty, value); }
     /// <summary>
     /// The getter reads the bindable store instead of _baseType, because the wrapped element has no
     /// command property.
@@ -172,8 +172,8 @@ public class XamlAngularTicks : Handlers.EmptyContentView, LiveChartsCore.Kernel
     /// </summary>
     public event LiveChartsCore.Kernel.Events.VisualElementHandler PointerDown
     {
-        add { ((LiveChartsCore.VisualElements.VisualElement)_baseType).PointerDown += value; }
-        remove { ((LiveChartsCore.VisualElements.VisualElement)_baseType).PointerDown -= value; }
+        add { _baseType.PointerDown += value; }
+        remove { _baseType.PointerDown -= value; }
     }
     /// <summary>
     /// Adding or removing a handler here attaches it to the wrapped element. Subscribers get the
@@ -181,22 +181,22 @@ public class XamlAngularTicks : Handlers.EmptyContentView, LiveChartsCore.Kernel
     /// </summary>
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
     {
-        add { ((LiveChartsCore.Kernel.ChartElement)_baseType).PropertyChanged += value; }
-        remove { ((LiveChartsCore.Kernel.ChartElement)_baseType).PropertyChanged -= value; }
+        add { _baseType.PropertyChanged += value; }
+        remove { _baseType.PropertyChanged -= value; }
     }
     /// <summary>
     /// Measuring and hit testing use the wrapped element's current state, which holds only values
     /// already passed on by MapChangeToBaseType.
     /// </summary>
-    public LiveChartsCore.Drawing.LvcSize Measure(Chart chart) => ((LiveChartsCore.VisualElements.VisualElement)_baseType).Measure(chart);
-    public void Invalidate(Chart chart) => ((LiveChartsCore.Kernel.ChartElement)_baseType).Invalidate(chart);
-    public LiveChartsCore.Drawing.LvcRectangle GetHitBox() => ((LiveChartsCore.VisualElements.VisualElement)_baseType).GetHitBox();
+    public LiveChartsCore.Drawing.LvcSize Measure(Chart chart) => _baseType.Measure(chart);
+    public void Invalidate(Chart chart) => _baseType.Invalidate(chart);
+    public LiveChartsCore.Drawing.LvcRectangle GetHitBox() => _baseType.GetHitBox();
     /// <summary>
     /// Removal is handed to the wrapped element, because it owns the paints and geometry drawn on
     /// the chart.
     /// </summary>
-    public void RemoveFromUI(Chart chart) => ((LiveChartsCore.Kernel.ChartElement)_baseType).RemoveFromUI(chart);
-    public void RemoveOldPaints(LiveChartsCore.Kernel.Sketches.IChartView chart) => ((LiveChartsCore.Kernel.ChartElement)_baseType).RemoveOldPaints(chart);
+    public void RemoveFromUI(Chart chart) => _baseType.RemoveFromUI(chart);
+    public void RemoveOldPaints(LiveChartsCore.Kernel.Sketches.IChartView chart) => _baseType.RemoveOldPaints(chart);
     /// <summary>
     /// A hit on this element is passed to the wrapped element. That raises PointerDown, which in
     /// turn can run PointerDownCommand.
@@ -222,55 +222,55 @@ public class XamlAngularTicks : Handlers.EmptyContentView, LiveChartsCore.Kernel
         switch (propertyName)
         {
             case "LabelsPaint":
-                ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).LabelsPaint = (LiveChartsCore.Painting.Paint)GetValue(LabelsPaintProperty);
+                _baseType.LabelsPaint = (LiveChartsCore.Painting.Paint)GetValue(LabelsPaintProperty);
                 return;
             case "Stroke":
-                ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).Stroke = (LiveChartsCore.Painting.Paint)GetValue(StrokeProperty);
+                _baseType.Stroke = (LiveChartsCore.Painting.Paint)GetValue(StrokeProperty);
                 return;
             case "OuterOffset":
-                ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).OuterOffset = (double)GetValue(OuterOffsetProperty);
+                _baseType.OuterOffset = (double)GetValue(OuterOffsetProperty);
                 return;
             case "LabelsOuterOffset":
-                ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).LabelsOuterOffset = (double)GetValue(LabelsOuterOffsetProperty);
+                _baseType.LabelsOuterOffset = (double)GetValue(LabelsOuterOffsetProperty);
                 return;
             case "TicksLength":
-                ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).TicksLength = (double)GetValue(TicksLengthProperty);
+                _baseType.TicksLength = (double)GetValue(TicksLengthProperty);
                 return;
             case "LabelsSize":
-                ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).LabelsSize = (double)GetValue(LabelsSizeProperty);
+                _baseType.LabelsSize = (double)GetValue(LabelsSizeProperty);
                 return;
             case "Labeler":
-                ((LiveChartsCore.VisualElements.BaseAngularTicksVisual)_baseType).Labeler = (Func<double, string>)GetValue(LabelerProperty);
+                _baseType.Labeler = (Func<double, string>)GetValue(LabelerProperty);
                 return;
             case "X":
-                ((LiveChartsCore.VisualElements.VisualElement)_baseType).X = (double)GetValue(XProperty);
+                _baseType.X = (double)GetValue(XProperty);
                 return;
             case "Y":
-                ((LiveChartsCore.VisualElements.VisualElement)_baseType).Y = (double)GetValue(YProperty);
+                _baseType.Y = (double)GetValue(YProperty);
                 return;
             case "Rotation":
-                ((LiveChartsCore.VisualElements.VisualElement)_baseType).Rotation = (double)GetValue(RotationProperty);
+                _baseType.Rotation = (double)GetValue(RotationProperty);
                 return;
             case "Translate":
-                ((LiveChartsCore.VisualElements.VisualElement)_baseType).Translate = (LiveChartsCore.Drawing.LvcPoint)GetValue(TranslateProperty);
+                _baseType.Translate = (LiveChartsCore.Drawing.LvcPoint)GetValue(TranslateProperty);
                 return;
             case "LocationUnit":
-                ((LiveChartsCore.VisualElements.VisualElement)_baseType).LocationUnit = (LiveChartsCore.Measure.MeasureUnit)GetValue(LocationUnitProperty);
+                _baseType.LocationUnit = (LiveChartsCore.Measure.MeasureUnit)GetValue(LocationUnitProperty);
                 return;
             case "ScalesXAt":
-                ((LiveChartsCore.VisualElements.VisualElement)_baseType).ScalesXAt = (int)GetValue(ScalesXAtProperty);
+                _baseType.ScalesXAt = (int)GetValue(ScalesXAtProperty);
                 return;
             case "ScalesYAt":
-                ((LiveChartsCore.VisualElements.VisualElement)_baseType).ScalesYAt = (int)GetValue(ScalesYAtProperty);
+                _baseType.ScalesYAt = (int)GetValue(ScalesYAtProperty);
                 return;
             case "ZIndex":
-                ((LiveChartsCore.VisualElements.VisualElement)_baseType).ZIndex = (int)GetValue(ZIndexProperty);
+                _baseType.ZIndex = (int)GetValue(ZIndexProperty);
                 return;
             case "Tag":
-                ((LiveChartsCore.Kernel.ChartElement)_baseType).Tag = GetValue(TagProperty);
+                _baseType.Tag = GetValue(TagProperty);
                 return;
             case "IsVisible":
-                ((LiveChartsCore.Kernel.ChartElement)_baseType).IsVisible = (bool)GetValue(IsVisibleProperty);
+                _baseType.IsVisible = (bool)GetValue(IsVisibleProperty);
                 return;
             case "PointerDownCommand":
                 // Only the first time a command is set, one handler is attached. It reads
@@ -279,7 +279,7 @@ public class XamlAngularTicks : Handlers.EmptyContentView, LiveChartsCore.Kernel
                 // does nothing.
                 if (_setCommands.Contains("PointerDownCommand")) return;
                 _setCommands.Add("PointerDownCommand");
-                ((LiveChartsCore.VisualElements.VisualElement)_baseType).PointerDown += new LiveChartsCore.Kernel.Events.VisualElementHandler((arg0, arg1) =>
+                _baseType.PointerDown += new LiveChartsCore.Kernel.Events.VisualElementHandler((arg0, arg1) =>
                 {
                     // Both the sender and the event args go into one parameter object, which is
                     // passed to CanExecute and Execute.
@@ -296,7 +296,7 @@ public class XamlAngularTicks : Handlers.EmptyContentView, LiveChartsCore.Kernel
                 // this view's bindable changes.
                 if (_setCommands.Contains("PropertyChangedCommand")) return;
                 _setCommands.Add("PropertyChangedCommand");
-                ((LiveChartsCore.Kernel.ChartElement)_baseType).PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler((arg0, arg1) =>
+                _baseType.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler((arg0, arg1) =>
                 {
                     // Both the sender and the property-change args go into one parameter object,
                     // which is passed to CanExecute and Execute.

@@ -12,7 +12,6 @@ using DrawnLabelVisual = LiveChartsCore.SkiaSharpView.VisualElements.DrawnLabelV
 using LabelGeometry = LiveChartsCore.SkiaSharpView.Drawing.Geometries.LabelGeometry;
 using Paint = LiveChartsCore.Painting.Paint;
 using TypeConverterAttribute = System.ComponentModel.TypeConverterAttribute;
-using Visual = LiveChartsCore.VisualElements.Visual;
 
 namespace LiveChartsCore.SkiaSharpView.Maui
 {
@@ -157,7 +156,7 @@ namespace LiveChartsCore.SkiaSharpView.Maui
         /// Forwards to the wrapped visual, so handlers attached here are raised by chart pointer
         /// dispatch on that visual.
         /// </summary>
-        public event VisualElementHandler PointerDown { add => ((Visual)_baseType).PointerDown += value; remove => ((Visual)_baseType).PointerDown -= value; }
+        public event VisualElementHandler PointerDown { add => _baseType.PointerDown += value; remove => _baseType.PointerDown -= value; }
         /// <summary>
         /// The new modifier hides an inherited member of the same name. The bindable
         /// PointerDownCommandProperty backs this property.
@@ -168,7 +167,7 @@ namespace LiveChartsCore.SkiaSharpView.Maui
         /// notification. Handlers here, including the PropertyChangedCommand forwarder, fire for
         /// changes raised by the wrapped element.
         /// </summary>
-        public event global::System.ComponentModel.PropertyChangedEventHandler? PropertyChanged { add { ((ChartElement)_baseType).PropertyChanged += value; } remove { ((ChartElement)_baseType).PropertyChanged -= value; } }
+        public event global::System.ComponentModel.PropertyChangedEventHandler? PropertyChanged { add { _baseType.PropertyChanged += value; } remove { _baseType.PropertyChanged -= value; } }
         /// <summary>
         /// The new modifier hides an inherited member of the same name. The value is stored in
         /// PropertyChangedCommandProperty.
@@ -181,7 +180,7 @@ namespace LiveChartsCore.SkiaSharpView.Maui
         /// </summary>
         public void Invalidate(Chart chart)
         {
-            ((ChartElement)_baseType).Invalidate(chart);
+            _baseType.Invalidate(chart);
         }
         /// <summary>
         /// The hit box comes from the wrapped visual, so pointer hit testing uses the drawn label's
@@ -189,7 +188,7 @@ namespace LiveChartsCore.SkiaSharpView.Maui
         /// </summary>
         public LvcRectangle GetHitBox()
         {
-            return ((Visual)_baseType).GetHitBox();
+            return _baseType.GetHitBox();
         }
 
         /// <summary>
@@ -197,7 +196,7 @@ namespace LiveChartsCore.SkiaSharpView.Maui
         /// </summary>
         public void RemoveOldPaints(global::LiveChartsCore.Kernel.Sketches.IChartView chart)
         {
-            ((ChartElement)_baseType).RemoveOldPaints(chart);
+            _baseType.RemoveOldPaints(chart);
         }
 
         /// <summary>
@@ -205,7 +204,7 @@ namespace LiveChartsCore.SkiaSharpView.Maui
         /// </summary>
         public void RemoveFromUI(Chart chart)
         {
-            ((ChartElement)_baseType).RemoveFromUI(chart);
+            _baseType.RemoveFromUI(chart);
         }
 
         /// <summary>
@@ -248,10 +247,10 @@ namespace LiveChartsCore.SkiaSharpView.Maui
                     _baseType.ZIndex = (int)GetValue(ZIndexProperty)!;
                     return;
                 case "Tag":
-                    ((ChartElement)_baseType).Tag = GetValue(TagProperty)!;
+                    _baseType.Tag = GetValue(TagProperty)!;
                     return;
                 case "IsVisible":
-                    ((ChartElement)_baseType).IsVisible = (bool)GetValue(IsVisibleProperty)!;
+                    _baseType.IsVisible = (bool)GetValue(IsVisibleProperty)!;
                     return;
                 case "Opacity":
                     // This and every following label case go through DrawnLabel and throw if the

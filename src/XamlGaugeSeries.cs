@@ -380,7 +380,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
         // The getter reads the wrapped series, but the setter writes the bindable store. The two
         // meet only when OnPropertyChanged reaches the matching case in MapChangeToBaseType. A
         // property without a case there keeps showing the wrapped series' value whatever is set.
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).Stroke;
+        get => _baseType.Stroke;
         set => SetValue(StrokeProperty, value);
     }
 
@@ -390,7 +390,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     [TypeConverter(typeof(HexToPaintTypeConverter))]
     public new Paint? Fill
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).Fill;
+        get => _baseType.Fill;
         set => SetValue(FillProperty, value);
     }
 
@@ -399,7 +399,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new double Pushout
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).Pushout;
+        get => _baseType.Pushout;
         set => SetValue(PushoutProperty, value);
     }
 
@@ -408,7 +408,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new double InnerRadius
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).InnerRadius;
+        get => _baseType.InnerRadius;
         set => SetValue(InnerRadiusProperty, value);
     }
 
@@ -417,7 +417,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new double OuterRadiusOffset
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).OuterRadiusOffset;
+        get => _baseType.OuterRadiusOffset;
         set => SetValue(OuterRadiusOffsetProperty, value);
     }
 
@@ -426,7 +426,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new double HoverPushout
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).HoverPushout;
+        get => _baseType.HoverPushout;
         set => SetValue(HoverPushoutProperty, value);
     }
 
@@ -435,7 +435,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new double RelativeInnerRadius
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).RelativeInnerRadius;
+        get => _baseType.RelativeInnerRadius;
         set => SetValue(RelativeInnerRadiusProperty, value);
     }
 
@@ -444,7 +444,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new double RelativeOuterRadius
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).RelativeOuterRadius;
+        get => _baseType.RelativeOuterRadius;
         set => SetValue(RelativeOuterRadiusProperty, value);
     }
 
@@ -453,7 +453,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new double MaxRadialColumnWidth
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).MaxRadialColumnWidth;
+        get => _baseType.MaxRadialColumnWidth;
         set => SetValue(MaxRadialColumnWidthProperty, value);
     }
 
@@ -462,7 +462,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new RadialAlignment RadialAlign
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).RadialAlign;
+        get => _baseType.RadialAlign;
         set => SetValue(RadialAlignProperty, value);
     }
 
@@ -471,7 +471,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new double CornerRadius
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).CornerRadius;
+        get => _baseType.CornerRadius;
         set => SetValue(CornerRadiusProperty, value);
     }
 
@@ -480,7 +480,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new bool InvertedCornerRadius
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).InvertedCornerRadius;
+        get => _baseType.InvertedCornerRadius;
         set => SetValue(InvertedCornerRadiusProperty, value);
     }
 
@@ -491,7 +491,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new bool IsFillSeries
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).IsFillSeries;
+        get => _baseType.IsFillSeries;
         set => SetValue(IsFillSeriesProperty, value);
     }
 
@@ -504,7 +504,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new bool IsRelativeToMinValue
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).IsRelativeToMinValue;
+        get => _baseType.IsRelativeToMinValue;
         set => SetValue(IsRelativeToMinValueProperty, value);
     }
 
@@ -513,7 +513,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new PolarLabelsPosition DataLabelsPosition
     {
-        get => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).DataLabelsPosition;
+        get => _baseType.DataLabelsPosition;
         set => SetValue(DataLabelsPositionProperty, value);
     }
 
@@ -522,7 +522,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new Func<ChartPoint, string>? ToolTipLabelFormatter
     {
-        get => (Func<ChartPoint, string>?)((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).ToolTipLabelFormatter;
+        get => (Func<ChartPoint, string>?)_baseType.ToolTipLabelFormatter;
         set => SetValue(ToolTipLabelFormatterProperty, value);
     }
 
@@ -597,7 +597,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public new Func<ChartPoint, string>? DataLabelsFormatter
     {
-        get => (Func<ChartPoint, string>?)((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).DataLabelsFormatter;
+        get => (Func<ChartPoint, string>?)_baseType.DataLabelsFormatter;
         set => SetValue(DataLabelsFormatterProperty, value);
     }
 
@@ -882,7 +882,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     public void Invalidate(Chart chart) => _baseType.Invalidate(chart);
 
     /// <inheritdoc cref="IPieSeries.GetBounds(Chart)"/>
-    public DimensionalBounds GetBounds(Chart chart) => ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).GetBounds(chart);
+    public DimensionalBounds GetBounds(Chart chart) => _baseType.GetBounds(chart);
 
     /// <inheritdoc cref="Series{TModel, TVisual, TLabel}.GetMiniatureGeometry(ChartPoint)"/>
     public IDrawnElement GetMiniatureGeometry(ChartPoint point) => _baseType.GetMiniatureGeometry(point);
@@ -946,67 +946,67 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
         switch (propertyName)
         {
             case "Stroke":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).Stroke = (Paint?)GetValue(StrokeProperty);
+                _baseType.Stroke = (Paint?)GetValue(StrokeProperty);
                 break;
 
             case "Fill":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).Fill = (Paint?)GetValue(FillProperty);
+                _baseType.Fill = (Paint?)GetValue(FillProperty);
                 break;
 
             case "Pushout":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).Pushout = (double)GetValue(PushoutProperty);
+                _baseType.Pushout = (double)GetValue(PushoutProperty);
                 break;
 
             case "InnerRadius":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).InnerRadius = (double)GetValue(InnerRadiusProperty);
+                _baseType.InnerRadius = (double)GetValue(InnerRadiusProperty);
                 break;
 
             case "OuterRadiusOffset":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).OuterRadiusOffset = (double)GetValue(OuterRadiusOffsetProperty);
+                _baseType.OuterRadiusOffset = (double)GetValue(OuterRadiusOffsetProperty);
                 break;
 
             case "HoverPushout":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).HoverPushout = (double)GetValue(HoverPushoutProperty);
+                _baseType.HoverPushout = (double)GetValue(HoverPushoutProperty);
                 break;
 
             case "RelativeInnerRadius":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).RelativeInnerRadius = (double)GetValue(RelativeInnerRadiusProperty);
+                _baseType.RelativeInnerRadius = (double)GetValue(RelativeInnerRadiusProperty);
                 break;
 
             case "RelativeOuterRadius":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).RelativeOuterRadius = (double)GetValue(RelativeOuterRadiusProperty);
+                _baseType.RelativeOuterRadius = (double)GetValue(RelativeOuterRadiusProperty);
                 break;
 
             case "MaxRadialColumnWidth":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).MaxRadialColumnWidth = (double)GetValue(MaxRadialColumnWidthProperty);
+                _baseType.MaxRadialColumnWidth = (double)GetValue(MaxRadialColumnWidthProperty);
                 break;
 
             case "RadialAlign":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).RadialAlign = (RadialAlignment)GetValue(RadialAlignProperty);
+                _baseType.RadialAlign = (RadialAlignment)GetValue(RadialAlignProperty);
                 break;
 
             case "CornerRadius":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).CornerRadius = (double)GetValue(CornerRadiusProperty);
+                _baseType.CornerRadius = (double)GetValue(CornerRadiusProperty);
                 break;
 
             case "InvertedCornerRadius":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).InvertedCornerRadius = (bool)GetValue(InvertedCornerRadiusProperty);
+                _baseType.InvertedCornerRadius = (bool)GetValue(InvertedCornerRadiusProperty);
                 break;
 
             case "IsFillSeries":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).IsFillSeries = (bool)GetValue(IsFillSeriesProperty);
+                _baseType.IsFillSeries = (bool)GetValue(IsFillSeriesProperty);
                 break;
 
             case "IsRelativeToMinValue":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).IsRelativeToMinValue = (bool)GetValue(IsRelativeToMinValueProperty);
+                _baseType.IsRelativeToMinValue = (bool)GetValue(IsRelativeToMinValueProperty);
                 break;
 
             case "DataLabelsPosition":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).DataLabelsPosition = (PolarLabelsPosition)GetValue(DataLabelsPositionProperty);
+                _baseType.DataLabelsPosition = (PolarLabelsPosition)GetValue(DataLabelsPositionProperty);
                 break;
 
             case "ToolTipLabelFormatter":
-                ((CorePieSeries<ObservableValue, TVisual, TLabel, CircleGeometry>)_baseType).ToolTipLabelFormatter = (Func<ChartPoint<ObservableValue, TVisual, TLabel>, string>?)GetValue(ToolTipLabelFormatterProperty);
+                _baseType.ToolTipLabelFormatter = (Func<ChartPoint<ObservableValue, TVisual, TLabel>, string>?)GetValue(ToolTipLabelFormatterProperty);
                 break;
 
             case "SeriesProperties":
@@ -1014,7 +1014,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
                 break;
 
             case "SeriesName":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).Name = (string?)GetValue(SeriesNameProperty);
+                _baseType.Name = (string?)GetValue(SeriesNameProperty);
                 break;
 
             case "Values":
@@ -1024,83 +1024,83 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
                 break;
 
             case "Pivot":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).Pivot = (double)GetValue(PivotProperty);
+                _baseType.Pivot = (double)GetValue(PivotProperty);
                 break;
 
             case "Mapping":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).Mapping = (Func<ObservableValue, int, Coordinate>?)GetValue(MappingProperty);
+                _baseType.Mapping = (Func<ObservableValue, int, Coordinate>?)GetValue(MappingProperty);
                 break;
 
             case "GeometrySvg":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).GeometrySvg = (string?)GetValue(GeometrySvgProperty);
+                _baseType.GeometrySvg = (string?)GetValue(GeometrySvgProperty);
                 break;
 
             case "ZIndex":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).ZIndex = (int)GetValue(ZIndexProperty);
+                _baseType.ZIndex = (int)GetValue(ZIndexProperty);
                 break;
 
             case "DataLabelsFormatter":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).DataLabelsFormatter = (Func<ChartPoint<ObservableValue, TVisual, TLabel>, string>?)GetValue(DataLabelsFormatterProperty);
+                _baseType.DataLabelsFormatter = (Func<ChartPoint<ObservableValue, TVisual, TLabel>, string>?)GetValue(DataLabelsFormatterProperty);
                 break;
 
             case "IsHoverable":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).IsHoverable = (bool)GetValue(IsHoverableProperty);
+                _baseType.IsHoverable = (bool)GetValue(IsHoverableProperty);
                 break;
 
             case "IsVisibleAtLegend":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).IsVisibleAtLegend = (bool)GetValue(IsVisibleAtLegendProperty);
+                _baseType.IsVisibleAtLegend = (bool)GetValue(IsVisibleAtLegendProperty);
                 break;
 
             case "DataPadding":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).DataPadding = (LvcPoint)GetValue(DataPaddingProperty);
+                _baseType.DataPadding = (LvcPoint)GetValue(DataPaddingProperty);
                 break;
 
             case "AnimationsSpeed":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).AnimationsSpeed = (TimeSpan?)GetValue(AnimationsSpeedProperty);
+                _baseType.AnimationsSpeed = (TimeSpan?)GetValue(AnimationsSpeedProperty);
                 break;
 
             case "EasingFunction":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).EasingFunction = (Func<float, float>?)GetValue(EasingFunctionProperty);
+                _baseType.EasingFunction = (Func<float, float>?)GetValue(EasingFunctionProperty);
                 break;
 
             case "MiniatureShapeSize":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).MiniatureShapeSize = (double)GetValue(MiniatureShapeSizeProperty);
+                _baseType.MiniatureShapeSize = (double)GetValue(MiniatureShapeSizeProperty);
                 break;
 
             case "MiniatureStrokeThickness":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).MiniatureStrokeThickness = (double)GetValue(MiniatureStrokeThicknessProperty);
+                _baseType.MiniatureStrokeThickness = (double)GetValue(MiniatureStrokeThicknessProperty);
                 break;
 
             case "ShowDataLabels":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).ShowDataLabels = (bool)GetValue(ShowDataLabelsProperty);
+                _baseType.ShowDataLabels = (bool)GetValue(ShowDataLabelsProperty);
                 break;
 
             case "DataLabelsPaint":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).DataLabelsPaint = (Paint?)GetValue(DataLabelsPaintProperty);
+                _baseType.DataLabelsPaint = (Paint?)GetValue(DataLabelsPaintProperty);
                 break;
 
             case "DataLabelsSize":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).DataLabelsSize = (double)GetValue(DataLabelsSizeProperty);
+                _baseType.DataLabelsSize = (double)GetValue(DataLabelsSizeProperty);
                 break;
 
             case "DataLabelsRotation":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).DataLabelsRotation = (double)GetValue(DataLabelsRotationProperty);
+                _baseType.DataLabelsRotation = (double)GetValue(DataLabelsRotationProperty);
                 break;
 
             case "DataLabelsPadding":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).DataLabelsPadding = (Padding)GetValue(DataLabelsPaddingProperty);
+                _baseType.DataLabelsPadding = (Padding)GetValue(DataLabelsPaddingProperty);
                 break;
 
             case "DataLabelsMaxWidth":
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).DataLabelsMaxWidth = (double)GetValue(DataLabelsMaxWidthProperty);
+                _baseType.DataLabelsMaxWidth = (double)GetValue(DataLabelsMaxWidthProperty);
                 break;
 
             case "Tag":
-                ((ChartElement)_baseType).Tag = GetValue(TagProperty);
+                _baseType.Tag = GetValue(TagProperty);
                 break;
 
             case "IsVisible":
-                ((ChartElement)_baseType).IsVisible = (bool)GetValue(IsVisibleProperty);
+                _baseType.IsVisible = (bool)GetValue(IsVisibleProperty);
                 break;
 
             case "PointMeasuredCommand":
@@ -1110,7 +1110,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
                 // The handler lambda captures this wrapper, so once any command is hooked, the
                 // wrapped series keeps the wrapper reachable.
                 _setCommands.Add("PointMeasuredCommand");
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).PointMeasured += (arg0) =>
+                _baseType.PointMeasured += (arg0) =>
                 {
                     var parameters = arg0;
                     // The command is read when the event fires, not when the handler was added. A
@@ -1124,7 +1124,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
             case "PointCreatedCommand":
                 if (_setCommands.Contains("PointCreatedCommand")) break;
                 _setCommands.Add("PointCreatedCommand");
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).PointCreated += (arg0) =>
+                _baseType.PointCreated += (arg0) =>
                 {
                     var parameters = arg0;
                     if (PointCreatedCommand is { } command && command.CanExecute(parameters))
@@ -1135,7 +1135,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
             case "DataPointerDownCommand":
                 if (_setCommands.Contains("DataPointerDownCommand")) break;
                 _setCommands.Add("DataPointerDownCommand");
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).DataPointerDown += (arg0, arg1) =>
+                _baseType.DataPointerDown += (arg0, arg1) =>
                 {
                     // ICommand takes a single parameter, so the sender and the point list are
                     // combined into one object before CanExecute and Execute see it.
@@ -1148,7 +1148,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
             case "ChartPointPointerHoverCommand":
                 if (_setCommands.Contains("ChartPointPointerHoverCommand")) break;
                 _setCommands.Add("ChartPointPointerHoverCommand");
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).ChartPointPointerHover += (arg0, arg1) =>
+                _baseType.ChartPointPointerHover += (arg0, arg1) =>
                 {
                     var parameters = CommandParameters.Create(arg0, arg1);
                     if (ChartPointPointerHoverCommand is { } command && command.CanExecute(parameters))
@@ -1159,7 +1159,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
             case "ChartPointPointerHoverLostCommand":
                 if (_setCommands.Contains("ChartPointPointerHoverLostCommand")) break;
                 _setCommands.Add("ChartPointPointerHoverLostCommand");
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).ChartPointPointerHoverLost += (arg0, arg1) =>
+                _baseType.ChartPointPointerHoverLost += (arg0, arg1) =>
                 {
                     var parameters = CommandParameters.Create(arg0, arg1);
                     if (ChartPointPointerHoverLostCommand is { } command && command.CanExecute(parameters))
@@ -1170,7 +1170,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
             case "ChartPointPointerDownCommand":
                 if (_setCommands.Contains("ChartPointPointerDownCommand")) break;
                 _setCommands.Add("ChartPointPointerDownCommand");
-                ((Series<ObservableValue, TVisual, TLabel>)_baseType).ChartPointPointerDown += (arg0, arg1) =>
+                _baseType.ChartPointPointerDown += (arg0, arg1) =>
                 {
                     var parameters = CommandParameters.Create(arg0, arg1);
                     if (ChartPointPointerDownCommand is { } command && command.CanExecute(parameters))
@@ -1181,7 +1181,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
             case "PropertyChangedCommand":
                 if (_setCommands.Contains("PropertyChangedCommand")) break;
                 _setCommands.Add("PropertyChangedCommand");
-                ((ChartElement)_baseType).PropertyChanged += (arg0, arg1) =>
+                _baseType.PropertyChanged += (arg0, arg1) =>
                 {
                     // This listens to the wrapped series' PropertyChanged, not to this wrapper's
                     // OnPropertyChanged, so the command sees changes as _baseType raises them.

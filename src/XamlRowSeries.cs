@@ -110,14 +110,14 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// <value>
     /// The data factory.
     /// </value>
-    public DataFactory<TModel> DataFactory => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataFactory;
+    public DataFactory<TModel> DataFactory => _baseType.DataFactory;
     /// <summary>
     /// Gets the visual states dictionary.
     /// </summary>
     /// <value>
     /// The visual states dictionary.
     /// </value>
-    public VisualStatesDictionary VisualStates => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).VisualStates;
+    public VisualStatesDictionary VisualStates => _baseType.VisualStates;
     /// <summary>
     /// The chart element source comes from the inner series, not from this element.
     /// </summary>
@@ -128,42 +128,42 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// <value>
     /// The padding.
     /// </value>
-    public double Padding { get => ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).Padding; set => SetValue(PaddingProperty, value); }
+    public double Padding { get => _baseType.Padding; set => SetValue(PaddingProperty, value); }
     /// <summary>
     /// Gets or sets the maximum width of the bar.
     /// </summary>
     /// <value>
     /// The maximum width of the bar.
     /// </value>
-    public double MaxBarWidth { get => ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).MaxBarWidth; set => SetValue(MaxBarWidthProperty, value); }
+    public double MaxBarWidth { get => _baseType.MaxBarWidth; set => SetValue(MaxBarWidthProperty, value); }
     /// <summary>
     /// Gets or sets a value indicating whether to ignore the bar position.
     /// </summary>
     /// <value>
     ///   <c>true</c> if ignores bar position; otherwise, <c>false</c>.
     /// </value>
-    public bool IgnoresBarPosition { get => ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).IgnoresBarPosition; set => SetValue(IgnoresBarPositionProperty, value); }
+    public bool IgnoresBarPosition { get => _baseType.IgnoresBarPosition; set => SetValue(IgnoresBarPositionProperty, value); }
     /// <summary>
     /// Gets or sets the rx.
     /// </summary>
     /// <value>
     /// The rx.
     /// </value>
-    public double Rx { get => ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).Rx; set => SetValue(RxProperty, value); }
+    public double Rx { get => _baseType.Rx; set => SetValue(RxProperty, value); }
     /// <summary>
     /// Gets or sets the ry.
     /// </summary>
     /// <value>
     /// The ry.
     /// </value>
-    public double Ry { get => ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).Ry; set => SetValue(RyProperty, value); }
+    public double Ry { get => _baseType.Ry; set => SetValue(RyProperty, value); }
     /// <summary>
     /// Gets or sets a value indicating whether to show or hide the error bars.
     /// </summary>
     /// <value>
     ///   <c>true</c> if such instance shows the error; otherwise, <c>false</c>.
     /// </value>
-    public bool ShowError { get => ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).ShowError; set => SetValue(ShowErrorProperty, value); }
+    public bool ShowError { get => _baseType.ShowError; set => SetValue(ShowErrorProperty, value); }
     /// <summary>
     /// Gets or sets the error paint.
     /// </summary>
@@ -171,7 +171,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// The error paint.
     /// </value>
     [TypeConverter(typeof(HexToPaintTypeConverter))]
-    public LiveChartsCore.Painting.Paint ErrorPaint { get => ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).ErrorPaint; set => SetValue(ErrorPaintProperty, value); }
+    public LiveChartsCore.Painting.Paint ErrorPaint { get => _baseType.ErrorPaint; set => SetValue(ErrorPaintProperty, value); }
     /// <summary>
     /// Gets or sets the stroke paint.
     /// </summary>
@@ -179,7 +179,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// The stroke paint.
     /// </value>
     [TypeConverter(typeof(HexToPaintTypeConverter))]
-    public LiveChartsCore.Painting.Paint Stroke { get => ((LiveChartsCore.StrokeAndFillCartesianSeries<TModel, TVisual, TLabel>)_baseType).Stroke; set => SetValue(StrokeProperty, value); }
+    public LiveChartsCore.Painting.Paint Stroke { get => _baseType.Stroke; set => SetValue(StrokeProperty, value); }
     /// <summary>
     /// Gets or sets the fill paint.
     /// </summary>
@@ -187,28 +187,28 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// The fill paint.
     /// </value>
     [TypeConverter(typeof(HexToPaintTypeConverter))]
-    public LiveChartsCore.Painting.Paint Fill { get => ((LiveChartsCore.StrokeAndFillCartesianSeries<TModel, TVisual, TLabel>)_baseType).Fill; set => SetValue(FillProperty, value); }
+    public LiveChartsCore.Painting.Paint Fill { get => _baseType.Fill; set => SetValue(FillProperty, value); }
     /// <summary>
     /// Gets or sets axis X index this series will scale to.
     /// </summary>
     /// <value>
     /// The axis that the series will measure against.
     /// </value>
-    public int ScalesXAt { get => ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).ScalesXAt; set => SetValue(ScalesXAtProperty, value); }
+    public int ScalesXAt { get => _baseType.ScalesXAt; set => SetValue(ScalesXAtProperty, value); }
     /// <summary>
     /// Gets or sets axis Y index this series will scale to.
     /// </summary>
     /// <value>
     /// The axis that the series will measure against.
     /// </value>
-    public int ScalesYAt { get => ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).ScalesYAt; set => SetValue(ScalesYAtProperty, value); }
+    public int ScalesYAt { get => _baseType.ScalesYAt; set => SetValue(ScalesYAtProperty, value); }
     /// <summary>
     /// Gets or sets a value indicating how to draw the data labels.
     /// </summary>
     /// <value>
     /// The data labels position.
     /// </value>
-    public DataLabelsPosition DataLabelsPosition { get => ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).DataLabelsPosition; set => SetValue(DataLabelsPositionProperty, value); }
+    public DataLabelsPosition DataLabelsPosition { get => _baseType.DataLabelsPosition; set => SetValue(DataLabelsPositionProperty, value); }
     /// <summary>
     /// Gets or sets the data labels translate.
     /// </summary>
@@ -216,42 +216,42 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// The data labels translate.
     /// </value>
     [TypeConverter(typeof(PointTypeConverter))]
-    public LvcPoint? DataLabelsTranslate { get => ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).DataLabelsTranslate; set => SetValue(DataLabelsTranslateProperty, value); }
+    public LvcPoint? DataLabelsTranslate { get => _baseType.DataLabelsTranslate; set => SetValue(DataLabelsTranslateProperty, value); }
     /// <summary>
     /// Gets or sets the X tool tip label formatter.
     /// </summary>
     /// <value>
     /// The X tool tip label formatter.
     /// </value>
-    public Func<LiveChartsCore.Kernel.ChartPoint, string> XToolTipLabelFormatter { get => (Func<LiveChartsCore.Kernel.ChartPoint, string>)(object)((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).XToolTipLabelFormatter; set => SetValue(XToolTipLabelFormatterProperty, value); }
+    public Func<LiveChartsCore.Kernel.ChartPoint, string> XToolTipLabelFormatter { get => (Func<LiveChartsCore.Kernel.ChartPoint, string>)(object)_baseType.XToolTipLabelFormatter; set => SetValue(XToolTipLabelFormatterProperty, value); }
     /// <summary>
     /// Gets or sets the Y tool tip label formatter.
     /// </summary>
     /// <value>
     /// The Y tool tip label formatter.
     /// </value>
-    public Func<LiveChartsCore.Kernel.ChartPoint, string> YToolTipLabelFormatter { get => (Func<LiveChartsCore.Kernel.ChartPoint, string>)(object)((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).YToolTipLabelFormatter; set => SetValue(YToolTipLabelFormatterProperty, value); }
+    public Func<LiveChartsCore.Kernel.ChartPoint, string> YToolTipLabelFormatter { get => (Func<LiveChartsCore.Kernel.ChartPoint, string>)(object)_baseType.YToolTipLabelFormatter; set => SetValue(YToolTipLabelFormatterProperty, value); }
     /// <summary>
     /// Gets or sets a value indicating how to clip the series.
     /// </summary>
     /// <value>
     /// The clipping mode.
     /// </value>
-    public ClipMode ClippingMode { get => ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).ClippingMode; set => SetValue(ClippingModeProperty, value); }
+    public ClipMode ClippingMode { get => _baseType.ClippingMode; set => SetValue(ClippingModeProperty, value); }
     /// <summary>
     /// Gets the properties.
     /// </summary>
     /// <value>
     /// The properties.
     /// </value>
-    public SeriesProperties SeriesProperties { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).SeriesProperties; set => SetValue(SeriesPropertiesProperty, value); }
+    public SeriesProperties SeriesProperties { get => _baseType.SeriesProperties; set => SetValue(SeriesPropertiesProperty, value); }
     /// <summary>
     /// Gets or sets a name for the sries.
     /// </summary>
     /// <value>
     /// The name.
     /// </value>
-    public string SeriesName { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).Name; set => SetValue(SeriesNameProperty, value); }
+    public string SeriesName { get => _baseType.Name; set => SetValue(SeriesNameProperty, value); }
     /// <summary>
     /// Gets the Values.
     /// </summary>
@@ -259,56 +259,56 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// The values.
     /// </value>
     [TypeConverter(typeof(ValuesTypeConverter))]
-    public object Values { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).Values; set => SetValue(ValuesProperty, value); }
+    public object Values { get => _baseType.Values; set => SetValue(ValuesProperty, value); }
     /// <summary>
     /// Gets or sets the pivot.
     /// </summary>
     /// <value>
     /// The pivot.
     /// </value>
-    public double Pivot { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).Pivot; set => SetValue(PivotProperty, value); }
+    public double Pivot { get => _baseType.Pivot; set => SetValue(PivotProperty, value); }
     /// <summary>
     /// Gets or sets the mapping.
     /// </summary>
     /// <value>
     /// The mapping.
     /// </value>
-    public Func<TModel, int, Coordinate> Mapping { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).Mapping; set => SetValue(MappingProperty, value); }
+    public Func<TModel, int, Coordinate> Mapping { get => _baseType.Mapping; set => SetValue(MappingProperty, value); }
     /// <summary>
     /// Gets or sets the geometry SVG.
     /// </summary>
     /// <value>
     /// The geometry SVG.
     /// </value>
-    public string GeometrySvg { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).GeometrySvg; set => SetValue(GeometrySvgProperty, value); }
+    public string GeometrySvg { get => _baseType.GeometrySvg; set => SetValue(GeometrySvgProperty, value); }
     /// <summary>
     /// Gets or sets the index of the Z.
     /// </summary>
     /// <value>
     /// The index of the Z.
     /// </value>
-    public int ZIndex { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ZIndex; set => SetValue(ZIndexProperty, value); }
+    public int ZIndex { get => _baseType.ZIndex; set => SetValue(ZIndexProperty, value); }
     /// <summary>
     /// Gets or sets the data labels formatter.
     /// </summary>
     /// <value>
     /// The data labels formatter.
     /// </value>
-    public Func<LiveChartsCore.Kernel.ChartPoint, string> DataLabelsFormatter { get => (Func<LiveChartsCore.Kernel.ChartPoint, string>)(object)((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsFormatter; set => SetValue(DataLabelsFormatterProperty, value); }
+    public Func<LiveChartsCore.Kernel.ChartPoint, string> DataLabelsFormatter { get => (Func<LiveChartsCore.Kernel.ChartPoint, string>)(object)_baseType.DataLabelsFormatter; set => SetValue(DataLabelsFormatterProperty, value); }
     /// <summary>
     /// Gets or sets a value indicating whether this instance is hoverable.
     /// </summary>
     /// <value>
     ///   <c>true</c> if this instance is hoverable; otherwise, <c>false</c>.
     /// </value>
-    public bool IsHoverable { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).IsHoverable; set => SetValue(IsHoverableProperty, value); }
+    public bool IsHoverable { get => _baseType.IsHoverable; set => SetValue(IsHoverableProperty, value); }
     /// <summary>
     /// Gets or sets is visible at legend.
     /// </summary>
     /// <value>
     /// <c>true</c> if is visible at legend; otherwise, <c>false</c>.
     /// </value>
-    public bool IsVisibleAtLegend { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).IsVisibleAtLegend; set => SetValue(IsVisibleAtLegendProperty, value); }
+    public bool IsVisibleAtLegend { get => _baseType.IsVisibleAtLegend; set => SetValue(IsVisibleAtLegendProperty, value); }
     /// <summary>
     /// Gets or sets the data padding, this property helps to esspecify an extra padding around the data, it accepts a LVCPoint, 
     /// where (X = left/right padding, Y = top/bottom padding). 
@@ -316,89 +316,89 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// this padding does not applies when the user sets max or min values.
     /// </summary>
     [TypeConverter(typeof(PointTypeConverter))]
-    public LvcPoint DataPadding { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataPadding; set => SetValue(DataPaddingProperty, value); }
+    public LvcPoint DataPadding { get => _baseType.DataPadding; set => SetValue(DataPaddingProperty, value); }
     /// <summary>
     /// Gets or sets the animations speed.
     /// </summary>
     /// <value>
     /// The animations speed.
     /// </value>
-    public TimeSpan? AnimationsSpeed { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).AnimationsSpeed; set => SetValue(AnimationsSpeedProperty, value); }
+    public TimeSpan? AnimationsSpeed { get => _baseType.AnimationsSpeed; set => SetValue(AnimationsSpeedProperty, value); }
     /// <summary>
     /// Gets or sets the easing function.
     /// </summary>
     /// <value>
     /// The easing function.
     /// </value>
-    public Func<float, float> EasingFunction { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).EasingFunction; set => SetValue(EasingFunctionProperty, value); }
+    public Func<float, float> EasingFunction { get => _baseType.EasingFunction; set => SetValue(EasingFunctionProperty, value); }
     /// <summary>
     /// Gets or sets the size of the legend shape.
     /// </summary>
     /// <value>
     /// The size of the legend shape.
     /// </value>
-    public double MiniatureShapeSize { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).MiniatureShapeSize; set => SetValue(MiniatureShapeSizeProperty, value); }
+    public double MiniatureShapeSize { get => _baseType.MiniatureShapeSize; set => SetValue(MiniatureShapeSizeProperty, value); }
     /// <summary>
     /// Gets or sets the legend the shape stroke thickness.
     /// </summary>
     /// <value>
     /// The legend shape stroke thickness.
     /// </value>
-    public double MiniatureStrokeThickness { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).MiniatureStrokeThickness; set => SetValue(MiniatureStrokeThicknessProperty, value); }
+    public double MiniatureStrokeThickness { get => _baseType.MiniatureStrokeThickness; set => SetValue(MiniatureStrokeThicknessProperty, value); }
     /// <summary>
     /// Gets or sets whether to show or hide the data labels.
     /// </summary>
     /// <value>
     ///   <c>true</c> if such instance shows the data labels; otherwise, <c>false</c>.
     /// </value>
-    public bool ShowDataLabels { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ShowDataLabels; set => SetValue(ShowDataLabelsProperty, value); }
+    public bool ShowDataLabels { get => _baseType.ShowDataLabels; set => SetValue(ShowDataLabelsProperty, value); }
     /// <summary>
     /// Gets or sets the data labels paint.
     /// </summary>
     /// <value>The data labels paint.</value>
     [TypeConverter(typeof(HexToPaintTypeConverter))]
-    public LiveChartsCore.Painting.Paint DataLabelsPaint { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsPaint; set => SetValue(DataLabelsPaintProperty, value); }
+    public LiveChartsCore.Painting.Paint DataLabelsPaint { get => _baseType.DataLabelsPaint; set => SetValue(DataLabelsPaintProperty, value); }
     /// <summary>
     /// Gets or sets the data labels font size.
     /// </summary>
     /// <value>The size of the data labels.</value>
-    public double DataLabelsSize { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsSize; set => SetValue(DataLabelsSizeProperty, value); }
+    public double DataLabelsSize { get => _baseType.DataLabelsSize; set => SetValue(DataLabelsSizeProperty, value); }
     /// <summary>
     /// Gets or sets the data labels rotation.
     /// </summary>
     /// <value>The data labels rotation.</value>
-    public double DataLabelsRotation { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsRotation; set => SetValue(DataLabelsRotationProperty, value); }
+    public double DataLabelsRotation { get => _baseType.DataLabelsRotation; set => SetValue(DataLabelsRotationProperty, value); }
     /// <summary>
     /// Gets or sets the data labels padding.
     /// </summary>
     /// <value>The data labels padding.</value>
     [TypeConverter(typeof(PaddingTypeConverter))]
-    public LiveChartsCore.Drawing.Padding DataLabelsPadding { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsPadding; set => SetValue(DataLabelsPaddingProperty, value); }
+    public LiveChartsCore.Drawing.Padding DataLabelsPadding { get => _baseType.DataLabelsPadding; set => SetValue(DataLabelsPaddingProperty, value); }
     /// <summary>
     /// Gets or sets the data labels maximum width.
     /// </summary>
     /// <value>The data labels maximum width.</value>
-    public double DataLabelsMaxWidth { get => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsMaxWidth; set => SetValue(DataLabelsMaxWidthProperty, value); }
+    public double DataLabelsMaxWidth { get => _baseType.DataLabelsMaxWidth; set => SetValue(DataLabelsMaxWidthProperty, value); }
     /// <summary>
     /// Gets or sets a user defined value to the element.
     /// </summary>
     /// <value>
     /// The tag.
     /// </value>
-    public object Tag { get => ((LiveChartsCore.Kernel.ChartElement)_baseType).Tag; set => SetValue(TagProperty, value); }
+    public object Tag { get => _baseType.Tag; set => SetValue(TagProperty, value); }
     /// <summary>
     /// Gets or sets is the element visibility.
     /// </summary>
     /// <value>
     /// <c>true</c> if this instance is visible; otherwise, <c>false</c>.
     /// </value>
-    public bool IsVisible { get => ((LiveChartsCore.Kernel.ChartElement)_baseType).IsVisible; set => SetValue(IsVisibleProperty, value); }
+    public bool IsVisible { get => _baseType.IsVisible; set => SetValue(IsVisibleProperty, value); }
     /// <summary>
     /// Gets or sets an action delegate that will be called every time a point is measured. 
     /// In most cases you might want to set the <see cref="PointMeasured"/> property, which is a preconfigured action that 
     /// add some visuals to each point.
     /// </summary>
-    public event Action<ChartPoint<TModel, TVisual, TLabel>>? PointMeasured { add => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).PointMeasured += value; remove => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).PointMeasured -= value; }
+    public event Action<ChartPoint<TModel, TVisual, TLabel>>? PointMeasured { add => _baseType.PointMeasured += value; remove => _baseType.PointMeasured -= value; }
     /// <summary>
     /// Command properties are read from the bindable store, unlike the other properties, which read
     /// the inner series. The inner series has no command members. The PointMeasured event above
@@ -408,32 +408,32 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// <summary>
     /// Called every time a new point is created.
     /// </summary>
-    public event Action<ChartPoint<TModel, TVisual, TLabel>>? PointCreated { add => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).PointCreated += value; remove => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).PointCreated -= value; }
+    public event Action<ChartPoint<TModel, TVisual, TLabel>>? PointCreated { add => _baseType.PointCreated += value; remove => _baseType.PointCreated -= value; }
     public ICommand? PointCreatedCommand { get => (ICommand?)GetValue(PointCreatedCommandProperty); set => SetValue(PointCreatedCommandProperty, value); }
     /// <summary>
     /// Called on pointer down over a data point.
     /// </summary>
-    public event ChartPointsHandler<TModel, TVisual, TLabel>? DataPointerDown { add => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataPointerDown += value; remove => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataPointerDown -= value; }
+    public event ChartPointsHandler<TModel, TVisual, TLabel>? DataPointerDown { add => _baseType.DataPointerDown += value; remove => _baseType.DataPointerDown -= value; }
     public ICommand? DataPointerDownCommand { get => (ICommand?)GetValue(DataPointerDownCommandProperty); set => SetValue(DataPointerDownCommandProperty, value); }
     /// <summary>
     /// Called when the pointer enters over a point.
     /// </summary>
-    public event ChartPointHandler<TModel, TVisual, TLabel>? ChartPointPointerHover { add => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ChartPointPointerHover += value; remove => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ChartPointPointerHover -= value; }
+    public event ChartPointHandler<TModel, TVisual, TLabel>? ChartPointPointerHover { add => _baseType.ChartPointPointerHover += value; remove => _baseType.ChartPointPointerHover -= value; }
     public ICommand? ChartPointPointerHoverCommand { get => (ICommand?)GetValue(ChartPointPointerHoverCommandProperty); set => SetValue(ChartPointPointerHoverCommandProperty, value); }
     /// <summary>
     /// Called when the pointer leaves over a point, previously hovered by the same pointer.
     /// </summary>
-    public event ChartPointHandler<TModel, TVisual, TLabel>? ChartPointPointerHoverLost { add => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ChartPointPointerHoverLost += value; remove => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ChartPointPointerHoverLost -= value; }
+    public event ChartPointHandler<TModel, TVisual, TLabel>? ChartPointPointerHoverLost { add => _baseType.ChartPointPointerHoverLost += value; remove => _baseType.ChartPointPointerHoverLost -= value; }
     public ICommand? ChartPointPointerHoverLostCommand { get => (ICommand?)GetValue(ChartPointPointerHoverLostCommandProperty); set => SetValue(ChartPointPointerHoverLostCommandProperty, value); }
     /// <summary>
     /// Called when the pointer goes down over a point.
     /// </summary>
-    public event ChartPointHandler<TModel, TVisual, TLabel>? ChartPointPointerDown { add => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ChartPointPointerDown += value; remove => ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ChartPointPointerDown -= value; }
+    public event ChartPointHandler<TModel, TVisual, TLabel>? ChartPointPointerDown { add => _baseType.ChartPointPointerDown += value; remove => _baseType.ChartPointPointerDown -= value; }
     public ICommand? ChartPointPointerDownCommand { get => (ICommand?)GetValue(ChartPointPointerDownCommandProperty); set => SetValue(ChartPointPointerDownCommandProperty, value); }
     /// <summary>
     /// Occurs when a property value has changed.
     /// </summary>
-    public event PropertyChangedEventHandler? PropertyChanged { add => ((LiveChartsCore.Kernel.ChartElement)_baseType).PropertyChanged += value; remove => ((LiveChartsCore.Kernel.ChartElement)_baseType).PropertyChanged -= value; }
+    public event PropertyChangedEventHandler? PropertyChanged { add => _baseType.PropertyChanged += value; remove => _baseType.PropertyChanged -= value; }
     /// <summary>
     /// The PropertyChanged event declared above attaches to the inner series.
     /// INotifyPropertyChanged is listed again on this class, so that interface's event maps to the
@@ -447,7 +447,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// <param name="chart">The chart.</param>
     public void Invalidate(LiveChartsCore.Chart chart)
     {
-        ((LiveChartsCore.Kernel.ChartElement)_baseType).Invalidate(chart);
+        _baseType.Invalidate(chart);
     }
     /// <summary>
     /// Gets the bounds required to plot the series.
@@ -459,7 +459,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     public LiveChartsCore.Measure.SeriesBounds GetBounds(LiveChartsCore.Chart chart, LiveChartsCore.Kernel.Sketches.ICartesianAxis secondaryAxis, LiveChartsCore.Kernel.Sketches.ICartesianAxis primaryAxis)
     {
         // The arguments pass through in the same order, secondary axis first.
-        return ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).GetBounds(chart, secondaryAxis, primaryAxis);
+        return _baseType.GetBounds(chart, secondaryAxis, primaryAxis);
     }
     /// <summary>
     /// Gets the miniature visual.
@@ -470,7 +470,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     {
         // The miniature geometry comes from the inner series. Miniature size and stroke values set
         // here reach it only after they have been mapped.
-        return ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).GetMiniatureGeometry(point);
+        return _baseType.GetMiniatureGeometry(point);
     }
     /// <summary>
     /// Gets the tool tips text.
@@ -481,7 +481,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     {
         // Tooltip text comes from the inner series, so it uses whichever formatter was last mapped
         // or written through the interface.
-        return ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).GetPrimaryToolTipText(point);
+        return _baseType.GetPrimaryToolTipText(point);
     }
     /// <summary>
     /// Gets the tool tips text.
@@ -490,7 +490,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// <returns>The tool-tip label as string representation.</returns>
     public string GetSecondaryToolTipText(LiveChartsCore.Kernel.ChartPoint point)
     {
-        return ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).GetSecondaryToolTipText(point);
+        return _baseType.GetSecondaryToolTipText(point);
     }
     /// <summary>
     /// Softens the delete or dispose.
@@ -498,14 +498,14 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// <param name="chart">The chart.</param>
     public void SoftDeleteOrDispose(LiveChartsCore.Kernel.Sketches.IChartView chart)
     {
-        ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).SoftDeleteOrDispose(chart);
+        _baseType.SoftDeleteOrDispose(chart);
     }
     /// <summary>
     /// Forwards to the inner series. This element keeps no stacking state of its own.
     /// </summary>
     public int GetStackGroup()
     {
-        return ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).GetStackGroup();
+        return _baseType.GetStackGroup();
     }
     /// <summary>
     /// Restarts the inner series' animations. AnimationsSpeed and EasingFunction take the values
@@ -513,7 +513,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     /// </summary>
     public void RestartAnimations()
     {
-        ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).RestartAnimations();
+        _baseType.RestartAnimations();
     }
     /// <summary>
     /// Gets the data label text from a given point.
@@ -523,28 +523,28 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
     public string GetDataLabelText(LiveChartsCore.Kernel.ChartPoint point)
     {
         // The label text comes from the inner series, using its current DataLabelsFormatter.
-        return ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).GetDataLabelText(point);
+        return _baseType.GetDataLabelText(point);
     }
     /// <summary>
     /// Removes the inner series' visuals from the given chart.
     /// </summary>
     public void RemoveFromUI(LiveChartsCore.Chart chart)
     {
-        ((LiveChartsCore.Kernel.ChartElement)_baseType).RemoveFromUI(chart);
+        _baseType.RemoveFromUI(chart);
     }
     /// <summary>
     /// The inner series does the conversion, so the typed point uses this class's type arguments.
     /// </summary>
     public LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> ConvertToTypedChartPoint(LiveChartsCore.Kernel.ChartPoint point)
     {
-        return ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ConvertToTypedChartPoint(point);
+        return _baseType.ConvertToTypedChartPoint(point);
     }
     /// <summary>
     /// Removes paints the inner series no longer uses from the given chart view.
     /// </summary>
     public void RemoveOldPaints(LiveChartsCore.Kernel.Sketches.IChartView chart)
     {
-        ((LiveChartsCore.Kernel.ChartElement)_baseType).RemoveOldPaints(chart);
+        _baseType.RemoveOldPaints(chart);
     }
     /// <summary>
     /// Points are fetched from the inner series. They belong to it, not to this element.
@@ -604,128 +604,128 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
             // SetValue checks the value against the type given at registration, double here, so
             // this unboxing cast matches the stored value.
             case "Padding":
-                ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).Padding = (double)GetValue(PaddingProperty);
+                _baseType.Padding = (double)GetValue(PaddingProperty);
                 break;
             case "MaxBarWidth":
-                ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).MaxBarWidth = (double)GetValue(MaxBarWidthProperty);
+                _baseType.MaxBarWidth = (double)GetValue(MaxBarWidthProperty);
                 break;
             case "IgnoresBarPosition":
-                ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).IgnoresBarPosition = (bool)GetValue(IgnoresBarPositionProperty);
+                _baseType.IgnoresBarPosition = (bool)GetValue(IgnoresBarPositionProperty);
                 break;
             case "Rx":
-                ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).Rx = (double)GetValue(RxProperty);
+                _baseType.Rx = (double)GetValue(RxProperty);
                 break;
             case "Ry":
-                ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).Ry = (double)GetValue(RyProperty);
+                _baseType.Ry = (double)GetValue(RyProperty);
                 break;
             case "ShowError":
-                ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).ShowError = (bool)GetValue(ShowErrorProperty);
+                _baseType.ShowError = (bool)GetValue(ShowErrorProperty);
                 break;
             case "ErrorPaint":
-                ((LiveChartsCore.BarSeries<TModel, TVisual, TLabel>)_baseType).ErrorPaint = (LiveChartsCore.Painting.Paint)GetValue(ErrorPaintProperty);
+                _baseType.ErrorPaint = (LiveChartsCore.Painting.Paint)GetValue(ErrorPaintProperty);
                 break;
             case "Stroke":
-                ((LiveChartsCore.StrokeAndFillCartesianSeries<TModel, TVisual, TLabel>)_baseType).Stroke = (LiveChartsCore.Painting.Paint)GetValue(StrokeProperty);
+                _baseType.Stroke = (LiveChartsCore.Painting.Paint)GetValue(StrokeProperty);
                 break;
             case "Fill":
-                ((LiveChartsCore.StrokeAndFillCartesianSeries<TModel, TVisual, TLabel>)_baseType).Fill = (LiveChartsCore.Painting.Paint)GetValue(FillProperty);
+                _baseType.Fill = (LiveChartsCore.Painting.Paint)GetValue(FillProperty);
                 break;
             // Axis indexes are copied as given. No range check happens here.
             case "ScalesXAt":
-                ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).ScalesXAt = (int)GetValue(ScalesXAtProperty);
+                _baseType.ScalesXAt = (int)GetValue(ScalesXAtProperty);
                 break;
             case "ScalesYAt":
-                ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).ScalesYAt = (int)GetValue(ScalesYAtProperty);
+                _baseType.ScalesYAt = (int)GetValue(ScalesYAtProperty);
                 break;
             case "DataLabelsPosition":
-                ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).DataLabelsPosition = (LiveChartsCore.Measure.DataLabelsPosition)GetValue(DataLabelsPositionProperty);
+                _baseType.DataLabelsPosition = (LiveChartsCore.Measure.DataLabelsPosition)GetValue(DataLabelsPositionProperty);
                 break;
             // The cast to LvcPoint? accepts either a boxed LvcPoint or null.
             case "DataLabelsTranslate":
-                ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).DataLabelsTranslate = (System.Nullable<LiveChartsCore.Drawing.LvcPoint>)GetValue(DataLabelsTranslateProperty);
+                _baseType.DataLabelsTranslate = (System.Nullable<LiveChartsCore.Drawing.LvcPoint>)GetValue(DataLabelsTranslateProperty);
                 break;
             case "XToolTipLabelFormatter":
-                ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).XToolTipLabelFormatter = (Func<LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>, string>)GetValue(XToolTipLabelFormatterProperty);
+                _baseType.XToolTipLabelFormatter = (Func<LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>, string>)GetValue(XToolTipLabelFormatterProperty);
                 break;
             case "YToolTipLabelFormatter":
-                ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).YToolTipLabelFormatter = (Func<LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>, string>)GetValue(YToolTipLabelFormatterProperty);
+                _baseType.YToolTipLabelFormatter = (Func<LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>, string>)GetValue(YToolTipLabelFormatterProperty);
                 break;
             case "ClippingMode":
-                ((LiveChartsCore.CartesianSeries<TModel, TVisual, TLabel>)_baseType).ClippingMode = (LiveChartsCore.Measure.ClipMode)GetValue(ClippingModeProperty);
+                _baseType.ClippingMode = (LiveChartsCore.Measure.ClipMode)GetValue(ClippingModeProperty);
                 break;
             // The case key is the bindable name SeriesName, but the inner member it sets is Name.
             case "SeriesProperties":
                 ((LiveChartsCore.IInternalSeries)_baseType).SeriesProperties = (LiveChartsCore.Kernel.SeriesProperties)GetValue(SeriesPropertiesProperty);
                 break;
             case "SeriesName":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).Name = (string)GetValue(SeriesNameProperty);
+                _baseType.Name = (string)GetValue(SeriesNameProperty);
                 break;
             // Values is stored as object, so it is handed to ValuesMap rather than cast directly.
             case "Values":
                 ValuesMap(GetValue(ValuesProperty));
                 break;
             case "Pivot":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).Pivot = (double)GetValue(PivotProperty);
+                _baseType.Pivot = (double)GetValue(PivotProperty);
                 break;
             case "Mapping":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).Mapping = (System.Func<TModel, int, LiveChartsCore.Kernel.Coordinate>)GetValue(MappingProperty);
+                _baseType.Mapping = (System.Func<TModel, int, LiveChartsCore.Kernel.Coordinate>)GetValue(MappingProperty);
                 break;
             case "GeometrySvg":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).GeometrySvg = (string)GetValue(GeometrySvgProperty);
+                _baseType.GeometrySvg = (string)GetValue(GeometrySvgProperty);
                 break;
             case "ZIndex":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ZIndex = (int)GetValue(ZIndexProperty);
+                _baseType.ZIndex = (int)GetValue(ZIndexProperty);
                 break;
             case "DataLabelsFormatter":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsFormatter = (Func<LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>, string>)GetValue(DataLabelsFormatterProperty);
+                _baseType.DataLabelsFormatter = (Func<LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>, string>)GetValue(DataLabelsFormatterProperty);
                 break;
             case "IsHoverable":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).IsHoverable = (bool)GetValue(IsHoverableProperty);
+                _baseType.IsHoverable = (bool)GetValue(IsHoverableProperty);
                 break;
             case "IsVisibleAtLegend":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).IsVisibleAtLegend = (bool)GetValue(IsVisibleAtLegendProperty);
+                _baseType.IsVisibleAtLegend = (bool)GetValue(IsVisibleAtLegendProperty);
                 break;
             case "DataPadding":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataPadding = (LiveChartsCore.Drawing.LvcPoint)GetValue(DataPaddingProperty);
+                _baseType.DataPadding = (LiveChartsCore.Drawing.LvcPoint)GetValue(DataPaddingProperty);
                 break;
             // Registered and read back as TimeSpan?. The cast accepts either a boxed
             // TimeSpan or null.
             case "AnimationsSpeed":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).AnimationsSpeed = (System.Nullable<System.TimeSpan>)GetValue(AnimationsSpeedProperty);
+                _baseType.AnimationsSpeed = (System.Nullable<System.TimeSpan>)GetValue(AnimationsSpeedProperty);
                 break;
             case "EasingFunction":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).EasingFunction = (Func<float, float>)GetValue(EasingFunctionProperty);
+                _baseType.EasingFunction = (Func<float, float>)GetValue(EasingFunctionProperty);
                 break;
             case "MiniatureShapeSize":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).MiniatureShapeSize = (double)GetValue(MiniatureShapeSizeProperty);
+                _baseType.MiniatureShapeSize = (double)GetValue(MiniatureShapeSizeProperty);
                 break;
             case "MiniatureStrokeThickness":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).MiniatureStrokeThickness = (double)GetValue(MiniatureStrokeThicknessProperty);
+                _baseType.MiniatureStrokeThickness = (double)GetValue(MiniatureStrokeThicknessProperty);
                 break;
             case "ShowDataLabels":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ShowDataLabels = (bool)GetValue(ShowDataLabelsProperty);
+                _baseType.ShowDataLabels = (bool)GetValue(ShowDataLabelsProperty);
                 break;
             case "DataLabelsPaint":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsPaint = (LiveChartsCore.Painting.Paint)GetValue(DataLabelsPaintProperty);
+                _baseType.DataLabelsPaint = (LiveChartsCore.Painting.Paint)GetValue(DataLabelsPaintProperty);
                 break;
             case "DataLabelsSize":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsSize = (double)GetValue(DataLabelsSizeProperty);
+                _baseType.DataLabelsSize = (double)GetValue(DataLabelsSizeProperty);
                 break;
             case "DataLabelsRotation":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsRotation = (double)GetValue(DataLabelsRotationProperty);
+                _baseType.DataLabelsRotation = (double)GetValue(DataLabelsRotationProperty);
                 break;
             case "DataLabelsPadding":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsPadding = (LiveChartsCore.Drawing.Padding)GetValue(DataLabelsPaddingProperty);
+                _baseType.DataLabelsPadding = (LiveChartsCore.Drawing.Padding)GetValue(DataLabelsPaddingProperty);
                 break;
             case "DataLabelsMaxWidth":
-                ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataLabelsMaxWidth = (double)GetValue(DataLabelsMaxWidthProperty);
+                _baseType.DataLabelsMaxWidth = (double)GetValue(DataLabelsMaxWidthProperty);
                 break;
             // The Tag object is handed to the inner series as the same reference.
             case "Tag":
-                ((LiveChartsCore.Kernel.ChartElement)_baseType).Tag = (object)GetValue(TagProperty);
+                _baseType.Tag = (object)GetValue(TagProperty);
                 break;
             case "IsVisible":
-                ((LiveChartsCore.Kernel.ChartElement)_baseType).IsVisible = (bool)GetValue(IsVisibleProperty);
+                _baseType.IsVisible = (bool)GetValue(IsVisibleProperty);
                 break;
             // Command cases attach a handler only the first time the command property changes.
             // Later changes do nothing here, because the handler already reads the current command
@@ -734,7 +734,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                 if (!_setCommands.Contains("PointMeasuredCommand"))
                 {
                     _setCommands.Add("PointMeasuredCommand");
-                    ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).PointMeasured += (point) =>
+                    _baseType.PointMeasured += (point) =>
                     {
                         // The typed point itself is the command parameter. It is passed as is.
                         var parameters = point;
@@ -750,7 +750,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                 if (!_setCommands.Contains("PointCreatedCommand"))
                 {
                     _setCommands.Add("PointCreatedCommand");
-                    ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).PointCreated += (point) =>
+                    _baseType.PointCreated += (point) =>
                     {
                         var parameters = point;
                         if (PointCreatedCommand?.CanExecute(parameters) ?? false)
@@ -762,7 +762,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                 if (!_setCommands.Contains("DataPointerDownCommand"))
                 {
                     _setCommands.Add("DataPointerDownCommand");
-                    ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).DataPointerDown += (chart, points) =>
+                    _baseType.DataPointerDown += (chart, points) =>
                     {
                         // This event carries the chart and every point hit. Both go into a single
                         // CommandParameters value for the command.
@@ -776,7 +776,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                 if (!_setCommands.Contains("ChartPointPointerHoverCommand"))
                 {
                     _setCommands.Add("ChartPointPointerHoverCommand");
-                    ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ChartPointPointerHover += (chart, chartPoint) =>
+                    _baseType.ChartPointPointerHover += (chart, chartPoint) =>
                     {
                         // Hover, hover-lost and pointer-down each carry the chart and one point,
                         // and these go into a single parameter value.
@@ -790,7 +790,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                 if (!_setCommands.Contains("ChartPointPointerHoverLostCommand"))
                 {
                     _setCommands.Add("ChartPointPointerHoverLostCommand");
-                    ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ChartPointPointerHoverLost += (chart, chartPoint) =>
+                    _baseType.ChartPointPointerHoverLost += (chart, chartPoint) =>
                     {
                         var parameters = Generators.CommandParameters.Create(chart, chartPoint);
                         if (ChartPointPointerHoverLostCommand?.CanExecute(parameters) ?? false)
@@ -802,7 +802,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                 if (!_setCommands.Contains("ChartPointPointerDownCommand"))
                 {
                     _setCommands.Add("ChartPointPointerDownCommand");
-                    ((LiveChartsCore.Series<TModel, TVisual, TLabel>)_baseType).ChartPointPointerDown += (chart, chartPoint) =>
+                    _baseType.ChartPointPointerDown += (chart, chartPoint) =>
                     {
                         var parameters = Generators.CommandParameters.Create(chart, chartPoint);
                         if (ChartPointPointerDownCommand?.CanExecute(parameters) ?? false)
@@ -814,7 +814,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                 if (!_setCommands.Contains("PropertyChangedCommand"))
                 {
                     _setCommands.Add("PropertyChangedCommand");
-                    ((LiveChartsCore.Kernel.ChartElement)_baseType).PropertyChanged += (sender, e) =>
+                    _baseType.PropertyChanged += (sender, e) =>
                     {
                         // This handler hooks the inner series' PropertyChanged. The command runs
                         // only for notifications the inner series raises, and it receives that
