@@ -1061,11 +1061,10 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
                 // clearing it to null makes the handler return early.
                 _baseType.PointMeasured += (ChartPoint<TModel, TVisual, TLabel> p) =>
                 {
-                    var cp = p;
                     // CanExecute gets the same parameter that Execute receives. A command that
                     // refuses the point is skipped silently.
-                    if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(cp)) return;
-                    PointMeasuredCommand.Execute(cp);
+                    if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(p)) return;
+                    PointMeasuredCommand.Execute(p);
                 };
 
                 break;
@@ -1080,9 +1079,8 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
                 // new subscription.
                 _baseType.PointCreated += (ChartPoint<TModel, TVisual, TLabel> p) =>
                 {
-                    var cp = p;
-                    if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(cp)) return;
-                    PointCreatedCommand.Execute(cp);
+                    if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(p)) return;
+                    PointCreatedCommand.Execute(p);
                 };
 
                 break;

@@ -1112,12 +1112,11 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
                 _setCommands.Add("PointMeasuredCommand");
                 _baseType.PointMeasured += (arg0) =>
                 {
-                    var parameters = arg0;
                     // The command is read when the event fires, not when the handler was added. A
                     // replaced command takes effect at once, and a null command skips the call.
                     // CanExecute gates every run, and the measured point itself is the parameter.
-                    if (PointMeasuredCommand is { } command && command.CanExecute(parameters))
-                        command.Execute(parameters);
+                    if (PointMeasuredCommand is { } command && command.CanExecute(arg0))
+                        command.Execute(arg0);
                 };
                 break;
 
@@ -1126,9 +1125,8 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
                 _setCommands.Add("PointCreatedCommand");
                 _baseType.PointCreated += (arg0) =>
                 {
-                    var parameters = arg0;
-                    if (PointCreatedCommand is { } command && command.CanExecute(parameters))
-                        command.Execute(parameters);
+                    if (PointCreatedCommand is { } command && command.CanExecute(arg0))
+                        command.Execute(arg0);
                 };
                 break;
 

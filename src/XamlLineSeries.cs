@@ -864,10 +864,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 // are both skipped.
                 _baseType.PointMeasured += (e) =>
                 {
-                    var parameters = e;
-                    if (PointMeasuredCommand?.CanExecute((object)parameters) == true)
+                    if (PointMeasuredCommand?.CanExecute(e) == true)
                     {
-                        PointMeasuredCommand.Execute((object)parameters);
+                        PointMeasuredCommand.Execute(e);
                     }
                 }; break;
             case "PointCreatedCommand":
@@ -875,10 +874,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 _ = _setCommands.Add(nameof(PointCreatedCommand));
                 _baseType.PointCreated += (e) =>
                 {
-                    var parameters = e;
-                    if (PointCreatedCommand?.CanExecute((object)parameters) == true)
+                    if (PointCreatedCommand?.CanExecute(e) == true)
                     {
-                        PointCreatedCommand.Execute((object)parameters);
+                        PointCreatedCommand.Execute(e);
                     }
                 }; break;
             case "DataPointerDownCommand":
@@ -890,9 +888,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 _baseType.DataPointerDown += (c, e) =>
                 {
                     var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(c, e);
-                    if (DataPointerDownCommand?.CanExecute((object)parameters) == true)
+                    if (DataPointerDownCommand?.CanExecute(parameters) == true)
                     {
-                        DataPointerDownCommand.Execute((object)parameters);
+                        DataPointerDownCommand.Execute(parameters);
                     }
                 }; break;
             case "ChartPointPointerHoverCommand":
@@ -901,9 +899,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 _baseType.ChartPointPointerHover += (c, e) =>
                 {
                     var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(c, e);
-                    if (ChartPointPointerHoverCommand?.CanExecute((object)parameters) == true)
+                    if (ChartPointPointerHoverCommand?.CanExecute(parameters) == true)
                     {
-                        ChartPointPointerHoverCommand.Execute((object)parameters);
+                        ChartPointPointerHoverCommand.Execute(parameters);
                     }
                 }; break;
             case "ChartPointPointerHoverLostCommand":
@@ -912,9 +910,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 _baseType.ChartPointPointerHoverLost += (c, e) =>
                 {
                     var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(c, e);
-                    if (ChartPointPointerHoverLostCommand?.CanExecute((object)parameters) == true)
+                    if (ChartPointPointerHoverLostCommand?.CanExecute(parameters) == true)
                     {
-                        ChartPointPointerHoverLostCommand.Execute((object)parameters);
+                        ChartPointPointerHoverLostCommand.Execute(parameters);
                     }
                 }; break;
             case "ChartPointPointerDownCommand":
@@ -923,9 +921,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 _baseType.ChartPointPointerDown += (c, e) =>
                 {
                     var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(c, e);
-                    if (ChartPointPointerDownCommand?.CanExecute((object)parameters) == true)
+                    if (ChartPointPointerDownCommand?.CanExecute(parameters) == true)
                     {
-                        ChartPointPointerDownCommand.Execute((object)parameters);
+                        ChartPointPointerDownCommand.Execute(parameters);
                     }
                 }; break;
             // This command follows the wrapped series' PropertyChanged, not the MAUI notification
@@ -936,9 +934,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 _baseType.PropertyChanged += (s, e) =>
                 {
                     var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(s, e);
-                    if (PropertyChangedCommand?.CanExecute((object)parameters) == true)
+                    if (PropertyChangedCommand?.CanExecute(parameters) == true)
                     {
-                        PropertyChangedCommand.Execute((object)parameters);
+                        PropertyChangedCommand.Execute(parameters);
                     }
                 }; break;
         }

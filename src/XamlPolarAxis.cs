@@ -543,9 +543,8 @@ public class XamlPolarAxis : EmptyContentView, IPolarAxis, IXamlWrapper<PolarAxi
                 // while CanExecute returns false. The handler is never removed.
                 Initialized += (arg0) =>
                 {
-                    var parameter = arg0;
-                    if (InitializedCommand is null || !InitializedCommand.CanExecute(parameter)) return;
-                    InitializedCommand.Execute(parameter);
+                    if (InitializedCommand is null || !InitializedCommand.CanExecute(arg0)) return;
+                    InitializedCommand.Execute(arg0);
                 };
                 break;
             case "PropertyChangedCommand":

@@ -439,7 +439,7 @@ public partial class XamlPolarLineSeries<TModel, TVisual, TLabel>
                 _baseType.DataLabelsMaxWidth = (double)GetValue(DataLabelsMaxWidthProperty);
                 break;
             case nameof(Tag):
-                _baseType.Tag = (object)GetValue(TagProperty);
+                _baseType.Tag = GetValue(TagProperty);
                 break;
             case nameof(IsVisible):
                 _baseType.IsVisible = (bool)GetValue(IsVisibleProperty);

@@ -722,7 +722,7 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                 break;
             // The Tag object is handed to the inner series as the same reference.
             case "Tag":
-                _baseType.Tag = (object)GetValue(TagProperty);
+                _baseType.Tag = GetValue(TagProperty);
                 break;
             case "IsVisible":
                 _baseType.IsVisible = (bool)GetValue(IsVisibleProperty);
@@ -737,12 +737,11 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                     _baseType.PointMeasured += (point) =>
                     {
                         // The typed point itself is the command parameter. It is passed as is.
-                        var parameters = point;
                         // The ?. with ?? false treats a null command as not executable. Clearing
                         // the command therefore silences the handler without detaching it. A
                         // command whose CanExecute returns false is skipped the same way.
-                        if (PointMeasuredCommand?.CanExecute(parameters) ?? false)
-                            PointMeasuredCommand.Execute(parameters);
+                        if (PointMeasuredCommand?.CanExecute(point) ?? false)
+                            PointMeasuredCommand.Execute(point);
                     };
                 }
                 break;
@@ -752,9 +751,8 @@ public class XamlRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                     _setCommands.Add("PointCreatedCommand");
                     _baseType.PointCreated += (point) =>
                     {
-                        var parameters = point;
-                        if (PointCreatedCommand?.CanExecute(parameters) ?? false)
-                            PointCreatedCommand.Execute(parameters);
+                        if (PointCreatedCommand?.CanExecute(point) ?? false)
+                            PointCreatedCommand.Execute(point);
                     };
                 }
                 break;

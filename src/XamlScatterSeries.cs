@@ -1155,7 +1155,7 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 			case nameof(Values):
 						// Unlike the other properties, Values is not assigned to the core here. It
 						// is handed to ValuesMap, which decides what the core receives.
-						ValuesMap((object)GetValue(ValuesProperty));
+						ValuesMap(GetValue(ValuesProperty));
 						break;
 
 			case nameof(Pivot):
@@ -1253,11 +1253,10 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 				// subscription, and a later null turns the handler into a no-op.
 				_baseType.PointMeasured += (arg0) =>
 				{
-                  var p = arg0;
 				  // A null command, or one whose CanExecute returns false for this argument, skips
 				  // execution silently. The event itself still completes for any other handlers.
-				  if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(p)) return;
-				  PointMeasuredCommand.Execute(p);
+				  if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(arg0)) return;
+				  PointMeasuredCommand.Execute(arg0);
 				};
 				break;
 
@@ -1266,9 +1265,8 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 				_ = _setCommands.Add(nameof(PointCreatedCommand));
 				_baseType.PointCreated += (arg0) =>
 				{
-                  var p = arg0;
-				  if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(p)) return;
-				  PointCreatedCommand.Execute(p);
+				  if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(arg0)) return;
+				  PointCreatedCommand.Execute(arg0);
 				};
 				break;
 

@@ -1071,8 +1071,8 @@ namespace LiveChartsCore.SkiaSharpView.Maui
         /// CanExecute returns true for the same parameter. For single-argument events that
         /// parameter is the typed point itself.
         /// </summary>
-        private void InvokePointMeasuredCommand(global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg0) { var param = arg0; if (PointMeasuredCommand?.CanExecute(param) ?? false) PointMeasuredCommand.Execute(param); }
-        private void InvokePointCreatedCommand(global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg0) { var param = arg0; if (PointCreatedCommand?.CanExecute(param) ?? false) PointCreatedCommand.Execute(param); }
+        private void InvokePointMeasuredCommand(global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg0) { if (PointMeasuredCommand?.CanExecute(arg0) ?? false) PointMeasuredCommand.Execute(arg0); }
+        private void InvokePointCreatedCommand(global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg0) { if (PointCreatedCommand?.CanExecute(arg0) ?? false) PointCreatedCommand.Execute(arg0); }
         /// <summary>
         /// Two-argument events are packed into one object by CommandParameters.Create, because a
         /// command receives a single parameter. Commands bound here get that combined object rather
