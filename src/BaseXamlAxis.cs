@@ -1011,13 +1011,13 @@ where T : Axis
                 // nothing.
                 if (_setCommands.Contains(nameof(MeasureStartedCommand))) break;
                 _setCommands.Add(nameof(MeasureStartedCommand));
-                _baseType.MeasureStarted += (arg0, arg1) =>
+                _baseType.MeasureStarted += (chart, axis) =>
                 {
-                    // Parameters are built from the axis and the chart-related argument of the
-                    // event, in the order the event supplies them.
+                    // Parameters are built from the chart and the axis, in the order the event
+                    // supplies them.
                     var parameters = CommandParameters.Create(
-                        arg0,
-                        arg1);
+                        chart,
+                        axis);
                     // The command is read at event time, so a command replaced after the handler
                     // was attached is the one that runs. If the command is null, or CanExecute
                     // returns false for these parameters, the event is dropped.
@@ -1031,12 +1031,12 @@ where T : Axis
                 // wrapped axis's PropertyChanged event even after the command is cleared.
                 if (_setCommands.Contains(nameof(PropertyChangedCommand))) break;
                 _setCommands.Add(nameof(PropertyChangedCommand));
-                _baseType.PropertyChanged += (arg0, arg1) =>
+                _baseType.PropertyChanged += (sender, e) =>
                 {
                     // The sender and the event args are packed in that order for the command.
                     var parameters = CommandParameters.Create(
-                        arg0,
-                        arg1);
+                        sender,
+                        e);
                     // Reads the command when the axis raises the event. A null command, or
                     // CanExecute returning false, skips execution.
                     if (PropertyChangedCommand is null || !PropertyChangedCommand.CanExecute(parameters)) return;

@@ -279,16 +279,16 @@ public class XamlAngularTicks : Handlers.EmptyContentView, LiveChartsCore.Kernel
                 // does nothing.
                 if (_setCommands.Contains("PointerDownCommand")) return;
                 _setCommands.Add("PointerDownCommand");
-                _baseType.PointerDown += new LiveChartsCore.Kernel.Events.VisualElementHandler((arg0, arg1) =>
+                _baseType.PointerDown += (sender, args) =>
                 {
                     // Both the sender and the event args go into one parameter object, which is
                     // passed to CanExecute and Execute.
-                    var parameters = CommandParameters.Create(arg0, arg1);
+                    var parameters = CommandParameters.Create(sender, args);
                     // A null command gives null here, which is not true, so a missing command and
                     // CanExecute returning false both skip Execute.
                     if (PointerDownCommand?.CanExecute(parameters) != true) return;
                     PointerDownCommand.Execute(parameters);
-                });
+                };
                 return;
             case "PropertyChangedCommand":
                 // Same one-time attach as PointerDownCommand. The handler listens to the wrapped
@@ -296,15 +296,15 @@ public class XamlAngularTicks : Handlers.EmptyContentView, LiveChartsCore.Kernel
                 // this view's bindable changes.
                 if (_setCommands.Contains("PropertyChangedCommand")) return;
                 _setCommands.Add("PropertyChangedCommand");
-                _baseType.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler((arg0, arg1) =>
+                _baseType.PropertyChanged += (sender, e) =>
                 {
                     // Both the sender and the property-change args go into one parameter object,
                     // which is passed to CanExecute and Execute.
-                    var parameters = CommandParameters.Create(arg0, arg1);
+                    var parameters = CommandParameters.Create(sender, e);
                     // A null command or a false CanExecute ends here without running Execute.
                     if (PropertyChangedCommand?.CanExecute(parameters) != true) return;
                     PropertyChangedCommand.Execute(parameters);
-                });
+                };
                 return;
         }
     }

@@ -1059,12 +1059,12 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
                 // The handler reads PointMeasuredCommand each time it fires rather than capturing
                 // the command. Replacing the command retargets it without resubscribing, and
                 // clearing it to null makes the handler return early.
-                _baseType.PointMeasured += (ChartPoint<TModel, TVisual, TLabel> p) =>
+                _baseType.PointMeasured += (ChartPoint<TModel, TVisual, TLabel> point) =>
                 {
                     // CanExecute gets the same parameter that Execute receives. A command that
                     // refuses the point is skipped silently.
-                    if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(p)) return;
-                    PointMeasuredCommand.Execute(p);
+                    if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(point)) return;
+                    PointMeasuredCommand.Execute(point);
                 };
 
                 break;
@@ -1077,10 +1077,10 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
 
                 // The command is read at event time, so reassigning PointCreatedCommand needs no
                 // new subscription.
-                _baseType.PointCreated += (ChartPoint<TModel, TVisual, TLabel> p) =>
+                _baseType.PointCreated += (ChartPoint<TModel, TVisual, TLabel> point) =>
                 {
-                    if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(p)) return;
-                    PointCreatedCommand.Execute(p);
+                    if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(point)) return;
+                    PointCreatedCommand.Execute(point);
                 };
 
                 break;
@@ -1090,12 +1090,12 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
                 if (_setCommands.Contains(DataPointerDownCommandProperty.PropertyName)) break;
                 _setCommands.Add(DataPointerDownCommandProperty.PropertyName);
 
-                _baseType.DataPointerDown += (IChartView cv, IEnumerable<ChartPoint<TModel, TVisual, TLabel>> ips) =>
+                _baseType.DataPointerDown += (IChartView chart, IEnumerable<ChartPoint<TModel, TVisual, TLabel>> points) =>
                 {
                     // The command receives what CommandParameters.Create builds from the chart
                     // view and the points, not the raw event arguments. Both CanExecute and
                     // Execute see that one object.
-                    var cp = CommandParameters.Create(cv, ips);
+                    var cp = CommandParameters.Create(chart, points);
                     if (DataPointerDownCommand is null || !DataPointerDownCommand.CanExecute(cp)) return;
                     DataPointerDownCommand.Execute(cp);
                 };
@@ -1108,9 +1108,9 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
                 if (_setCommands.Contains(ChartPointPointerHoverCommandProperty.PropertyName)) break;
                 _setCommands.Add(ChartPointPointerHoverCommandProperty.PropertyName);
 
-                _baseType.ChartPointPointerHover += (IChartView cv,ChartPoint<TModel, TVisual, TLabel> ips) =>
+                _baseType.ChartPointPointerHover += (IChartView chart,ChartPoint<TModel, TVisual, TLabel> point) =>
                 {
-                    var cp = CommandParameters.Create(cv, ips);
+                    var cp = CommandParameters.Create(chart, point);
                     if (ChartPointPointerHoverCommand is null || !ChartPointPointerHoverCommand.CanExecute(cp)) return;
                     ChartPointPointerHoverCommand.Execute(cp);
                 };
@@ -1123,9 +1123,9 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
                 if (_setCommands.Contains(ChartPointPointerHoverLostCommandProperty.PropertyName)) break;
                 _setCommands.Add(ChartPointPointerHoverLostCommandProperty.PropertyName);
 
-                _baseType.ChartPointPointerHoverLost += (IChartView cv,ChartPoint<TModel, TVisual, TLabel> ips) =>
+                _baseType.ChartPointPointerHoverLost += (IChartView chart,ChartPoint<TModel, TVisual, TLabel> point) =>
                 {
-                    var cp = CommandParameters.Create(cv, ips);
+                    var cp = CommandParameters.Create(chart, point);
                     if (ChartPointPointerHoverLostCommand is null || !ChartPointPointerHoverLostCommand.CanExecute(cp)) return;
                     ChartPointPointerHoverLostCommand.Execute(cp);
                 };
@@ -1138,9 +1138,9 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
                 if (_setCommands.Contains(ChartPointPointerDownCommandProperty.PropertyName)) break;
                 _setCommands.Add(ChartPointPointerDownCommandProperty.PropertyName);
 
-                _baseType.ChartPointPointerDown += (IChartView cv,ChartPoint<TModel, TVisual, TLabel> ips) =>
+                _baseType.ChartPointPointerDown += (IChartView chart,ChartPoint<TModel, TVisual, TLabel> point) =>
                 {
-                    var cp = CommandParameters.Create(cv, ips);
+                    var cp = CommandParameters.Create(chart, point);
                     if (ChartPointPointerDownCommand is null || !ChartPointPointerDownCommand.CanExecute(cp)) return;
                     ChartPointPointerDownCommand.Execute(cp);
                 };
@@ -1155,12 +1155,12 @@ public class XamlBoxSeries<TModel, TVisual, TLabel>
 
                 // Subscribes to the wrapped series' PropertyChanged. The command runs for changes
                 // inside the chart series, not for changes to this wrapper's bindable properties.
-                _baseType.PropertyChanged += (object? s, PropertyChangedEventArgs e) =>
+                _baseType.PropertyChanged += (object? sender, PropertyChangedEventArgs e) =>
                 {
                     // Here the parameter is built from the sender and the event args. A
                     // PropertyChangedCommand therefore receives it rather than the property name
                     // alone.
-                    var cp = CommandParameters.Create(s, e);
+                    var cp = CommandParameters.Create(sender, e);
                     if (PropertyChangedCommand is null || !PropertyChangedCommand.CanExecute(cp)) return;
                     PropertyChangedCommand.Execute(cp);
                 };

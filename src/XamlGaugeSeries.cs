@@ -1110,34 +1110,34 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
                 // The handler lambda captures this wrapper, so once any command is hooked, the
                 // wrapped series keeps the wrapper reachable.
                 _setCommands.Add("PointMeasuredCommand");
-                _baseType.PointMeasured += (arg0) =>
+                _baseType.PointMeasured += (point) =>
                 {
                     // The command is read when the event fires, not when the handler was added. A
                     // replaced command takes effect at once, and a null command skips the call.
                     // CanExecute gates every run, and the measured point itself is the parameter.
-                    if (PointMeasuredCommand is { } command && command.CanExecute(arg0))
-                        command.Execute(arg0);
+                    if (PointMeasuredCommand is { } command && command.CanExecute(point))
+                        command.Execute(point);
                 };
                 break;
 
             case "PointCreatedCommand":
                 if (_setCommands.Contains("PointCreatedCommand")) break;
                 _setCommands.Add("PointCreatedCommand");
-                _baseType.PointCreated += (arg0) =>
+                _baseType.PointCreated += (point) =>
                 {
-                    if (PointCreatedCommand is { } command && command.CanExecute(arg0))
-                        command.Execute(arg0);
+                    if (PointCreatedCommand is { } command && command.CanExecute(point))
+                        command.Execute(point);
                 };
                 break;
 
             case "DataPointerDownCommand":
                 if (_setCommands.Contains("DataPointerDownCommand")) break;
                 _setCommands.Add("DataPointerDownCommand");
-                _baseType.DataPointerDown += (arg0, arg1) =>
+                _baseType.DataPointerDown += (chart, points) =>
                 {
-                    // ICommand takes a single parameter, so the sender and the point list are
+                    // ICommand takes a single parameter, so the chart and the point list are
                     // combined into one object before CanExecute and Execute see it.
-                    var parameters = CommandParameters.Create(arg0, arg1);
+                    var parameters = CommandParameters.Create(chart, points);
                     if (DataPointerDownCommand is { } command && command.CanExecute(parameters))
                         command.Execute(parameters);
                 };
@@ -1146,9 +1146,9 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
             case "ChartPointPointerHoverCommand":
                 if (_setCommands.Contains("ChartPointPointerHoverCommand")) break;
                 _setCommands.Add("ChartPointPointerHoverCommand");
-                _baseType.ChartPointPointerHover += (arg0, arg1) =>
+                _baseType.ChartPointPointerHover += (chart, point) =>
                 {
-                    var parameters = CommandParameters.Create(arg0, arg1);
+                    var parameters = CommandParameters.Create(chart, point);
                     if (ChartPointPointerHoverCommand is { } command && command.CanExecute(parameters))
                         command.Execute(parameters);
                 };
@@ -1157,9 +1157,9 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
             case "ChartPointPointerHoverLostCommand":
                 if (_setCommands.Contains("ChartPointPointerHoverLostCommand")) break;
                 _setCommands.Add("ChartPointPointerHoverLostCommand");
-                _baseType.ChartPointPointerHoverLost += (arg0, arg1) =>
+                _baseType.ChartPointPointerHoverLost += (chart, point) =>
                 {
-                    var parameters = CommandParameters.Create(arg0, arg1);
+                    var parameters = CommandParameters.Create(chart, point);
                     if (ChartPointPointerHoverLostCommand is { } command && command.CanExecute(parameters))
                         command.Execute(parameters);
                 };
@@ -1168,9 +1168,9 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
             case "ChartPointPointerDownCommand":
                 if (_setCommands.Contains("ChartPointPointerDownCommand")) break;
                 _setCommands.Add("ChartPointPointerDownCommand");
-                _baseType.ChartPointPointerDown += (arg0, arg1) =>
+                _baseType.ChartPointPointerDown += (chart, point) =>
                 {
-                    var parameters = CommandParameters.Create(arg0, arg1);
+                    var parameters = CommandParameters.Create(chart, point);
                     if (ChartPointPointerDownCommand is { } command && command.CanExecute(parameters))
                         command.Execute(parameters);
                 };
@@ -1179,11 +1179,11 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
             case "PropertyChangedCommand":
                 if (_setCommands.Contains("PropertyChangedCommand")) break;
                 _setCommands.Add("PropertyChangedCommand");
-                _baseType.PropertyChanged += (arg0, arg1) =>
+                _baseType.PropertyChanged += (sender, e) =>
                 {
                     // This listens to the wrapped series' PropertyChanged, not to this wrapper's
                     // OnPropertyChanged, so the command sees changes as _baseType raises them.
-                    var parameters = CommandParameters.Create(arg0, arg1);
+                    var parameters = CommandParameters.Create(sender, e);
                     if (PropertyChangedCommand is { } command && command.CanExecute(parameters))
                         command.Execute(parameters);
                 };

@@ -862,21 +862,21 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 // resubscribing. The comparison with true is needed because the null-conditional
                 // call yields a bool?, so a null command and one whose CanExecute returns false
                 // are both skipped.
-                _baseType.PointMeasured += (e) =>
+                _baseType.PointMeasured += (point) =>
                 {
-                    if (PointMeasuredCommand?.CanExecute(e) == true)
+                    if (PointMeasuredCommand?.CanExecute(point) == true)
                     {
-                        PointMeasuredCommand.Execute(e);
+                        PointMeasuredCommand.Execute(point);
                     }
                 }; break;
             case "PointCreatedCommand":
                 if (_setCommands.Contains(nameof(PointCreatedCommand))) return;
                 _ = _setCommands.Add(nameof(PointCreatedCommand));
-                _baseType.PointCreated += (e) =>
+                _baseType.PointCreated += (point) =>
                 {
-                    if (PointCreatedCommand?.CanExecute(e) == true)
+                    if (PointCreatedCommand?.CanExecute(point) == true)
                     {
-                        PointCreatedCommand.Execute(e);
+                        PointCreatedCommand.Execute(point);
                     }
                 }; break;
             case "DataPointerDownCommand":
@@ -885,9 +885,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
                 // For the two-argument events, the command parameter is built from both arguments
                 // by CommandParameters.Create on every raise. The single-argument events pass the
                 // point itself.
-                _baseType.DataPointerDown += (c, e) =>
+                _baseType.DataPointerDown += (chart, points) =>
                 {
-                    var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(c, e);
+                    var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, points);
                     if (DataPointerDownCommand?.CanExecute(parameters) == true)
                     {
                         DataPointerDownCommand.Execute(parameters);
@@ -896,9 +896,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
             case "ChartPointPointerHoverCommand":
                 if (_setCommands.Contains(nameof(ChartPointPointerHoverCommand))) return;
                 _ = _setCommands.Add(nameof(ChartPointPointerHoverCommand));
-                _baseType.ChartPointPointerHover += (c, e) =>
+                _baseType.ChartPointPointerHover += (chart, point) =>
                 {
-                    var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(c, e);
+                    var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point);
                     if (ChartPointPointerHoverCommand?.CanExecute(parameters) == true)
                     {
                         ChartPointPointerHoverCommand.Execute(parameters);
@@ -907,9 +907,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
             case "ChartPointPointerHoverLostCommand":
                 if (_setCommands.Contains(nameof(ChartPointPointerHoverLostCommand))) return;
                 _ = _setCommands.Add(nameof(ChartPointPointerHoverLostCommand));
-                _baseType.ChartPointPointerHoverLost += (c, e) =>
+                _baseType.ChartPointPointerHoverLost += (chart, point) =>
                 {
-                    var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(c, e);
+                    var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point);
                     if (ChartPointPointerHoverLostCommand?.CanExecute(parameters) == true)
                     {
                         ChartPointPointerHoverLostCommand.Execute(parameters);
@@ -918,9 +918,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
             case "ChartPointPointerDownCommand":
                 if (_setCommands.Contains(nameof(ChartPointPointerDownCommand))) return;
                 _ = _setCommands.Add(nameof(ChartPointPointerDownCommand));
-                _baseType.ChartPointPointerDown += (c, e) =>
+                _baseType.ChartPointPointerDown += (chart, point) =>
                 {
-                    var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(c, e);
+                    var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point);
                     if (ChartPointPointerDownCommand?.CanExecute(parameters) == true)
                     {
                         ChartPointPointerDownCommand.Execute(parameters);
@@ -931,9 +931,9 @@ public class XamlLineSeries<TModel, TVisual, TLabel> : XamlSeries, ILineSeries, 
             case "PropertyChangedCommand":
                 if (_setCommands.Contains(nameof(PropertyChangedCommand))) return;
                 _ = _setCommands.Add(nameof(PropertyChangedCommand));
-                _baseType.PropertyChanged += (s, e) =>
+                _baseType.PropertyChanged += (sender, e) =>
                 {
-                    var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(s, e);
+                    var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(sender, e);
                     if (PropertyChangedCommand?.CanExecute(parameters) == true)
                     {
                         PropertyChangedCommand.Execute(parameters);

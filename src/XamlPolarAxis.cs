@@ -541,21 +541,21 @@ public class XamlPolarAxis : EmptyContentView, IPolarAxis, IXamlWrapper<PolarAxi
                 // The handler reads InitializedCommand each time it fires. It therefore always
                 // uses the latest command, and it does nothing after the command is set to null or
                 // while CanExecute returns false. The handler is never removed.
-                Initialized += (arg0) =>
+                Initialized += (axis) =>
                 {
-                    if (InitializedCommand is null || !InitializedCommand.CanExecute(arg0)) return;
-                    InitializedCommand.Execute(arg0);
+                    if (InitializedCommand is null || !InitializedCommand.CanExecute(axis)) return;
+                    InitializedCommand.Execute(axis);
                 };
                 break;
             case "PropertyChangedCommand":
                 // Same once-only guard as for InitializedCommand.
                 if (_setCommands.Contains(nameof(PropertyChangedCommand))) break;
                 _ = _setCommands.Add(nameof(PropertyChangedCommand));
-                PropertyChanged += (arg0, arg1) =>
+                PropertyChanged += (sender, e) =>
                 {
                     // Sender and event args are packed into one object because ICommand takes a
                     // single parameter.
-                    var parameter = CommandParameters.Create(arg0, arg1);
+                    var parameter = CommandParameters.Create(sender, e);
                     // Reads the current command on each change, so replacing or nulling it needs
                     // no handler changes. A false CanExecute skips that change.
                     if (PropertyChangedCommand is null || !PropertyChangedCommand.CanExecute(parameter)) return;

@@ -447,37 +447,37 @@ public partial class XamlPolarLineSeries<TModel, TVisual, TLabel>
             case nameof(PointMeasuredCommand):
                 if (_setCommands.Contains(nameof(PointMeasuredCommand))) break;
                 _setCommands.Add(nameof(PointMeasuredCommand));
-                _baseType.PointMeasured += d => { if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(d)) return; PointMeasuredCommand.Execute(d); };
+                _baseType.PointMeasured += point => { if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(point)) return; PointMeasuredCommand.Execute(point); };
                 break;
             case nameof(PointCreatedCommand):
                 if (_setCommands.Contains(nameof(PointCreatedCommand))) break;
                 _setCommands.Add(nameof(PointCreatedCommand));
-                _baseType.PointCreated += d => { if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(d)) return; PointCreatedCommand.Execute(d); };
+                _baseType.PointCreated += point => { if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(point)) return; PointCreatedCommand.Execute(point); };
                 break;
             case nameof(DataPointerDownCommand):
                 if (_setCommands.Contains(nameof(DataPointerDownCommand))) break;
                 _setCommands.Add(nameof(DataPointerDownCommand));
-                _baseType.DataPointerDown += (d0, dp1) => { var d = global::LiveChartsCore.Generators.CommandParameters.Create(d0, dp1); if (DataPointerDownCommand is null || !DataPointerDownCommand.CanExecute(d)) return; DataPointerDownCommand.Execute(d); };
+                _baseType.DataPointerDown += (chart, points) => { var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, points); if (DataPointerDownCommand is null || !DataPointerDownCommand.CanExecute(parameters)) return; DataPointerDownCommand.Execute(parameters); };
                 break;
             case nameof(ChartPointPointerHoverCommand):
                 if (_setCommands.Contains(nameof(ChartPointPointerHoverCommand))) break;
                 _setCommands.Add(nameof(ChartPointPointerHoverCommand));
-                _baseType.ChartPointPointerHover += (d0, dp1) => { var d = global::LiveChartsCore.Generators.CommandParameters.Create(d0, dp1); if (ChartPointPointerHoverCommand is null || !ChartPointPointerHoverCommand.CanExecute(d)) return; ChartPointPointerHoverCommand.Execute(d); };
+                _baseType.ChartPointPointerHover += (chart, point) => { var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point); if (ChartPointPointerHoverCommand is null || !ChartPointPointerHoverCommand.CanExecute(parameters)) return; ChartPointPointerHoverCommand.Execute(parameters); };
                 break;
             case nameof(ChartPointPointerHoverLostCommand):
                 if (_setCommands.Contains(nameof(ChartPointPointerHoverLostCommand))) break;
                 _setCommands.Add(nameof(ChartPointPointerHoverLostCommand));
-                _baseType.ChartPointPointerHoverLost += (d0, dp1) => { var d = global::LiveChartsCore.Generators.CommandParameters.Create(d0, dp1); if (ChartPointPointerHoverLostCommand is null || !ChartPointPointerHoverLostCommand.CanExecute(d)) return; ChartPointPointerHoverLostCommand.Execute(d); };
+                _baseType.ChartPointPointerHoverLost += (chart, point) => { var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point); if (ChartPointPointerHoverLostCommand is null || !ChartPointPointerHoverLostCommand.CanExecute(parameters)) return; ChartPointPointerHoverLostCommand.Execute(parameters); };
                 break;
             case nameof(ChartPointPointerDownCommand):
                 if (_setCommands.Contains(nameof(ChartPointPointerDownCommand))) break;
                 _setCommands.Add(nameof(ChartPointPointerDownCommand));
-                _baseType.ChartPointPointerDown += (d0, dp1) => { var d = global::LiveChartsCore.Generators.CommandParameters.Create(d0, dp1); if (ChartPointPointerDownCommand is null || !ChartPointPointerDownCommand.CanExecute(d)) return; ChartPointPointerDownCommand.Execute(d); };
+                _baseType.ChartPointPointerDown += (chart, point) => { var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point); if (ChartPointPointerDownCommand is null || !ChartPointPointerDownCommand.CanExecute(parameters)) return; ChartPointPointerDownCommand.Execute(parameters); };
                 break;
             case nameof(PropertyChangedCommand):
                 if (_setCommands.Contains(nameof(PropertyChangedCommand))) break;
                 _setCommands.Add(nameof(PropertyChangedCommand));
-                _baseType.PropertyChanged += (d0, dp1) => { var d = global::LiveChartsCore.Generators.CommandParameters.Create(d0, dp1); if (PropertyChangedCommand is null || !PropertyChangedCommand.CanExecute(d)) return; PropertyChangedCommand.Execute(d); };
+                _baseType.PropertyChanged += (sender, e) => { var parameters = global::LiveChartsCore.Generators.CommandParameters.Create(sender, e); if (PropertyChangedCommand is null || !PropertyChangedCommand.CanExecute(parameters)) return; PropertyChangedCommand.Execute(parameters); };
                 break;
         }
     }

@@ -1251,34 +1251,34 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 				// The handler reads PointMeasuredCommand when the event fires, not when it is
 				// attached. Binding a new command therefore takes effect without a new
 				// subscription, and a later null turns the handler into a no-op.
-				_baseType.PointMeasured += (arg0) =>
+				_baseType.PointMeasured += (point) =>
 				{
 				  // A null command, or one whose CanExecute returns false for this argument, skips
 				  // execution silently. The event itself still completes for any other handlers.
-				  if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(arg0)) return;
-				  PointMeasuredCommand.Execute(arg0);
+				  if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(point)) return;
+				  PointMeasuredCommand.Execute(point);
 				};
 				break;
 
 			case nameof(PointCreatedCommand):
 				if (_setCommands.Contains(nameof(PointCreatedCommand))) break;
 				_ = _setCommands.Add(nameof(PointCreatedCommand));
-				_baseType.PointCreated += (arg0) =>
+				_baseType.PointCreated += (point) =>
 				{
-				  if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(arg0)) return;
-				  PointCreatedCommand.Execute(arg0);
+				  if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(point)) return;
+				  PointCreatedCommand.Execute(point);
 				};
 				break;
 
 			case nameof(DataPointerDownCommand):
 				if (_setCommands.Contains(nameof(DataPointerDownCommand))) break;
 				_ = _setCommands.Add(nameof(DataPointerDownCommand));
-				_baseType.DataPointerDown += (arg0, arg1) =>
+				_baseType.DataPointerDown += (chart, points) =>
 				{
                   // ICommand takes a single parameter, so the chart view and the touched points
                   // are packed into one object. CanExecute and Execute both receive that same
                   // instance.
-                  var p = LiveChartsCore.Generators.CommandParameters.Create<LiveChartsCore.Kernel.Sketches.IChartView, System.Collections.Generic.IEnumerable<LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>>(arg0, arg1);
+                  var p = LiveChartsCore.Generators.CommandParameters.Create<LiveChartsCore.Kernel.Sketches.IChartView, System.Collections.Generic.IEnumerable<LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>>(chart, points);
 				  if (DataPointerDownCommand is null || !DataPointerDownCommand.CanExecute(p)) return;
 				  DataPointerDownCommand.Execute(p);
 				};
@@ -1287,11 +1287,11 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 			case nameof(ChartPointPointerHoverCommand):
 				if (_setCommands.Contains(nameof(ChartPointPointerHoverCommand))) break;
 				_ = _setCommands.Add(nameof(ChartPointPointerHoverCommand));
-				_baseType.ChartPointPointerHover += (arg0, arg1) =>
+				_baseType.ChartPointPointerHover += (chart, point) =>
 				{
                   // The hover, hover-lost and pointer-down commands all receive the chart view
                   // together with the single hovered or pressed point.
-                  var p = LiveChartsCore.Generators.CommandParameters.Create<LiveChartsCore.Kernel.Sketches.IChartView, LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>(arg0, arg1);
+                  var p = LiveChartsCore.Generators.CommandParameters.Create<LiveChartsCore.Kernel.Sketches.IChartView, LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>(chart, point);
 				  if (ChartPointPointerHoverCommand is null || !ChartPointPointerHoverCommand.CanExecute(p)) return;
 				  ChartPointPointerHoverCommand.Execute(p);
 				};
@@ -1300,11 +1300,11 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 			case nameof(ChartPointPointerHoverLostCommand):
 				if (_setCommands.Contains(nameof(ChartPointPointerHoverLostCommand))) break;
 				_ = _setCommands.Add(nameof(ChartPointPointerHoverLostCommand));
-				_baseType.ChartPointPointerHoverLost += (arg0, arg1) =>
+				_baseType.ChartPointPointerHoverLost += (chart, point) =>
 				{
                   // Built the same way as the hover parameter, so a command can be shared between
                   // hover and hover-lost.
-                  var p = LiveChartsCore.Generators.CommandParameters.Create<LiveChartsCore.Kernel.Sketches.IChartView, LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>(arg0, arg1);
+                  var p = LiveChartsCore.Generators.CommandParameters.Create<LiveChartsCore.Kernel.Sketches.IChartView, LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>(chart, point);
 				  if (ChartPointPointerHoverLostCommand is null || !ChartPointPointerHoverLostCommand.CanExecute(p)) return;
 				  ChartPointPointerHoverLostCommand.Execute(p);
 				};
@@ -1313,9 +1313,9 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 			case nameof(ChartPointPointerDownCommand):
 				if (_setCommands.Contains(nameof(ChartPointPointerDownCommand))) break;
 				_ = _setCommands.Add(nameof(ChartPointPointerDownCommand));
-				_baseType.ChartPointPointerDown += (arg0, arg1) =>
+				_baseType.ChartPointPointerDown += (chart, point) =>
 				{
-                  var p = LiveChartsCore.Generators.CommandParameters.Create<LiveChartsCore.Kernel.Sketches.IChartView, LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>(arg0, arg1);
+                  var p = LiveChartsCore.Generators.CommandParameters.Create<LiveChartsCore.Kernel.Sketches.IChartView, LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>(chart, point);
 				  if (ChartPointPointerDownCommand is null || !ChartPointPointerDownCommand.CanExecute(p)) return;
 				  ChartPointPointerDownCommand.Execute(p);
 				};
@@ -1326,9 +1326,9 @@ public class XamlScatterSeries<TModel, TVisual, TLabel>
 				_ = _setCommands.Add(nameof(PropertyChangedCommand));
 				// The sender is whatever the core series passes when it raises PropertyChanged.
 				// Handlers should not assume it is this wrapper.
-				_baseType.PropertyChanged += (arg0, arg1) =>
+				_baseType.PropertyChanged += (sender, e) =>
 				{
-                  var p = LiveChartsCore.Generators.CommandParameters.Create<object, System.ComponentModel.PropertyChangedEventArgs>(arg0, arg1);
+                  var p = LiveChartsCore.Generators.CommandParameters.Create<object, System.ComponentModel.PropertyChangedEventArgs>(sender, e);
 				  if (PropertyChangedCommand is null || !PropertyChangedCommand.CanExecute(p)) return;
 				  PropertyChangedCommand.Execute(p);
 				};

@@ -1071,23 +1071,22 @@ namespace LiveChartsCore.SkiaSharpView.Maui
         /// CanExecute returns true for the same parameter. For single-argument events that
         /// parameter is the typed point itself.
         /// </summary>
-        private void InvokePointMeasuredCommand(global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg0) { if (PointMeasuredCommand?.CanExecute(arg0) ?? false) PointMeasuredCommand.Execute(arg0); }
-        private void InvokePointCreatedCommand(global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg0) { if (PointCreatedCommand?.CanExecute(arg0) ?? false) PointCreatedCommand.Execute(arg0); }
+        private void InvokePointMeasuredCommand(global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> point) { if (PointMeasuredCommand?.CanExecute(point) ?? false) PointMeasuredCommand.Execute(point); }
+        private void InvokePointCreatedCommand(global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> point) { if (PointCreatedCommand?.CanExecute(point) ?? false) PointCreatedCommand.Execute(point); }
         /// <summary>
         /// Two-argument events are packed into one object by CommandParameters.Create, because a
         /// command receives a single parameter. Commands bound here get that combined object rather
         /// than the chart view and the points separately. CanExecute and Execute are given the same
         /// instance.
         /// </summary>
-        private void InvokeDataPointerDownCommand(global::LiveChartsCore.Kernel.Sketches.IChartView arg0, global::System.Collections.Generic.IEnumerable<global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>> arg1) { var param = global::LiveChartsCore.Generators.CommandParameters.Create(arg0, arg1); if (DataPointerDownCommand?.CanExecute(param) ?? false) DataPointerDownCommand.Execute(param); }
-        private void InvokeChartPointPointerHoverCommand(global::LiveChartsCore.Kernel.Sketches.IChartView arg0, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg1) { var param = global::LiveChartsCore.Generators.CommandParameters.Create(arg0, arg1); if (ChartPointPointerHoverCommand?.CanExecute(param) ?? false) ChartPointPointerHoverCommand.Execute(param); }
-        private void InvokeChartPointPointerHoverLostCommand(global::LiveChartsCore.Kernel.Sketches.IChartView arg0, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg1) { var param = global::LiveChartsCore.Generators.CommandParameters.Create(arg0, arg1); if (ChartPointPointerHoverLostCommand?.CanExecute(param) ?? false) ChartPointPointerHoverLostCommand.Execute(param); }
-        private void InvokeChartPointPointerDownCommand(global::LiveChartsCore.Kernel.Sketches.IChartView arg0, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg1) { var param = global::LiveChartsCore.Generators.CommandParameters.Create(arg0, arg1); if (ChartPointPointerDownCommand?.CanExecute(param) ?? false) ChartPointPointerDownCommand.Execute(param); }
+        private void InvokeDataPointerDownCommand(global::LiveChartsCore.Kernel.Sketches.IChartView chart, global::System.Collections.Generic.IEnumerable<global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>> points) { var param = global::LiveChartsCore.Generators.CommandParameters.Create(chart, points); if (DataPointerDownCommand?.CanExecute(param) ?? false) DataPointerDownCommand.Execute(param); }
+        private void InvokeChartPointPointerHoverCommand(global::LiveChartsCore.Kernel.Sketches.IChartView chart, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> point) { var param = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point); if (ChartPointPointerHoverCommand?.CanExecute(param) ?? false) ChartPointPointerHoverCommand.Execute(param); }
+        private void InvokeChartPointPointerHoverLostCommand(global::LiveChartsCore.Kernel.Sketches.IChartView chart, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> point) { var param = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point); if (ChartPointPointerHoverLostCommand?.CanExecute(param) ?? false) ChartPointPointerHoverLostCommand.Execute(param); }
+        private void InvokeChartPointPointerDownCommand(global::LiveChartsCore.Kernel.Sketches.IChartView chart, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> point) { var param = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point); if (ChartPointPointerDownCommand?.CanExecute(param) ?? false) ChartPointPointerDownCommand.Execute(param); }
         /// <summary>
-        /// The handler is attached to the wrapped series' PropertyChanged, so arg0 is the sender of
-        /// that notification. arg1 names a property of the wrapped series, not a bindable property
-        /// of this wrapper.
+        /// The handler is attached to the wrapped series' PropertyChanged, so sender is that series
+        /// and e names one of its properties, not a bindable property of this wrapper.
         /// </summary>
-        private void InvokePropertyChangedCommand(object? arg0, global::System.ComponentModel.PropertyChangedEventArgs arg1) { var param = global::LiveChartsCore.Generators.CommandParameters.Create(arg0, arg1); if (PropertyChangedCommand?.CanExecute(param) ?? false) PropertyChangedCommand.Execute(param); }
+        private void InvokePropertyChangedCommand(object? sender, global::System.ComponentModel.PropertyChangedEventArgs e) { var param = global::LiveChartsCore.Generators.CommandParameters.Create(sender, e); if (PropertyChangedCommand?.CanExecute(param) ?? false) PropertyChangedCommand.Execute(param); }
     }
 }

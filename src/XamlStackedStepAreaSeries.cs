@@ -810,16 +810,14 @@ public class XamlStackedStepAreaSeries<TModel, TVisual, TLabel>
                 }
                 _setCommands.Add("PointMeasuredCommand");
 
-                _baseType.PointMeasured += new global::System.Action<global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>((global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg0) =>
+                _baseType.PointMeasured += (global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> point) =>
                 {
-                    global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> d = arg0;
-                    if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(d))
+                    if (PointMeasuredCommand is null || !PointMeasuredCommand.CanExecute(point))
                     {
                         return;
                     }
-                    PointMeasuredCommand.Execute(d);
-                }
-                );
+                    PointMeasuredCommand.Execute(point);
+                };
                 break;
             case "PointCreatedCommand":
                 if (_setCommands.Contains("PointCreatedCommand"))
@@ -828,16 +826,14 @@ public class XamlStackedStepAreaSeries<TModel, TVisual, TLabel>
                 }
                 _setCommands.Add("PointCreatedCommand");
 
-                _baseType.PointCreated += new global::System.Action<global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>((global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg0) =>
+                _baseType.PointCreated += (global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> point) =>
                 {
-                    global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> d = arg0;
-                    if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(d))
+                    if (PointCreatedCommand is null || !PointCreatedCommand.CanExecute(point))
                     {
                         return;
                     }
-                    PointCreatedCommand.Execute(d);
-                }
-                );
+                    PointCreatedCommand.Execute(point);
+                };
                 break;
             case "DataPointerDownCommand":
                 if (_setCommands.Contains("DataPointerDownCommand"))
@@ -846,16 +842,15 @@ public class XamlStackedStepAreaSeries<TModel, TVisual, TLabel>
                 }
                 _setCommands.Add("DataPointerDownCommand");
 
-                _baseType.DataPointerDown += new global::LiveChartsCore.Kernel.Events.ChartPointsHandler<TModel, TVisual, TLabel>((global::LiveChartsCore.Kernel.Sketches.IChartView arg0, global::System.Collections.Generic.IEnumerable<global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>> arg1) =>
+                _baseType.DataPointerDown += (global::LiveChartsCore.Kernel.Sketches.IChartView chart, global::System.Collections.Generic.IEnumerable<global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>> points) =>
                 {
-                    global::LiveChartsCore.Generators.CommandParameters<global::LiveChartsCore.Kernel.Sketches.IChartView, global::System.Collections.Generic.IEnumerable<global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>> d = global::LiveChartsCore.Generators.CommandParameters.Create(arg0, arg1);
-                    if (DataPointerDownCommand is null || !DataPointerDownCommand.CanExecute(d))
+                    global::LiveChartsCore.Generators.CommandParameters<global::LiveChartsCore.Kernel.Sketches.IChartView, global::System.Collections.Generic.IEnumerable<global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>>> parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, points);
+                    if (DataPointerDownCommand is null || !DataPointerDownCommand.CanExecute(parameters))
                     {
                         return;
                     }
-                    DataPointerDownCommand.Execute(d);
-                }
-                );
+                    DataPointerDownCommand.Execute(parameters);
+                };
                 break;
             case "ChartPointPointerHoverCommand":
                 if (_setCommands.Contains("ChartPointPointerHoverCommand"))
@@ -864,16 +859,15 @@ public class XamlStackedStepAreaSeries<TModel, TVisual, TLabel>
                 }
                 _setCommands.Add("ChartPointPointerHoverCommand");
 
-                _baseType.ChartPointPointerHover += new global::LiveChartsCore.Kernel.Events.ChartPointHandler<TModel, TVisual, TLabel>((global::LiveChartsCore.Kernel.Sketches.IChartView arg0, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg1) =>
+                _baseType.ChartPointPointerHover += (global::LiveChartsCore.Kernel.Sketches.IChartView chart, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> point) =>
                 {
-                    global::LiveChartsCore.Generators.CommandParameters<global::LiveChartsCore.Kernel.Sketches.IChartView, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>> d = global::LiveChartsCore.Generators.CommandParameters.Create(arg0, arg1);
-                    if (ChartPointPointerHoverCommand is null || !ChartPointPointerHoverCommand.CanExecute(d))
+                    global::LiveChartsCore.Generators.CommandParameters<global::LiveChartsCore.Kernel.Sketches.IChartView, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>> parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point);
+                    if (ChartPointPointerHoverCommand is null || !ChartPointPointerHoverCommand.CanExecute(parameters))
                     {
                         return;
                     }
-                    ChartPointPointerHoverCommand.Execute(d);
-                }
-                );
+                    ChartPointPointerHoverCommand.Execute(parameters);
+                };
                 break;
             case "ChartPointPointerHoverLostCommand":
                 if (_setCommands.Contains("ChartPointPointerHoverLostCommand"))
@@ -882,16 +876,15 @@ public class XamlStackedStepAreaSeries<TModel, TVisual, TLabel>
                 }
                 _setCommands.Add("ChartPointPointerHoverLostCommand");
 
-                _baseType.ChartPointPointerHoverLost += new global::LiveChartsCore.Kernel.Events.ChartPointHandler<TModel, TVisual, TLabel>((global::LiveChartsCore.Kernel.Sketches.IChartView arg0, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg1) =>
+                _baseType.ChartPointPointerHoverLost += (global::LiveChartsCore.Kernel.Sketches.IChartView chart, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> point) =>
                 {
-                    global::LiveChartsCore.Generators.CommandParameters<global::LiveChartsCore.Kernel.Sketches.IChartView, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>> d = global::LiveChartsCore.Generators.CommandParameters.Create(arg0, arg1);
-                    if (ChartPointPointerHoverLostCommand is null || !ChartPointPointerHoverLostCommand.CanExecute(d))
+                    global::LiveChartsCore.Generators.CommandParameters<global::LiveChartsCore.Kernel.Sketches.IChartView, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>> parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point);
+                    if (ChartPointPointerHoverLostCommand is null || !ChartPointPointerHoverLostCommand.CanExecute(parameters))
                     {
                         return;
                     }
-                    ChartPointPointerHoverLostCommand.Execute(d);
-                }
-                );
+                    ChartPointPointerHoverLostCommand.Execute(parameters);
+                };
                 break;
             case "ChartPointPointerDownCommand":
                 if (_setCommands.Contains("ChartPointPointerDownCommand"))
@@ -900,16 +893,15 @@ public class XamlStackedStepAreaSeries<TModel, TVisual, TLabel>
                 }
                 _setCommands.Add("ChartPointPointerDownCommand");
 
-                _baseType.ChartPointPointerDown += new global::LiveChartsCore.Kernel.Events.ChartPointHandler<TModel, TVisual, TLabel>((global::LiveChartsCore.Kernel.Sketches.IChartView arg0, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> arg1) =>
+                _baseType.ChartPointPointerDown += (global::LiveChartsCore.Kernel.Sketches.IChartView chart, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel> point) =>
                 {
-                    global::LiveChartsCore.Generators.CommandParameters<global::LiveChartsCore.Kernel.Sketches.IChartView, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>> d = global::LiveChartsCore.Generators.CommandParameters.Create(arg0, arg1);
-                    if (ChartPointPointerDownCommand is null || !ChartPointPointerDownCommand.CanExecute(d))
+                    global::LiveChartsCore.Generators.CommandParameters<global::LiveChartsCore.Kernel.Sketches.IChartView, global::LiveChartsCore.Kernel.ChartPoint<TModel, TVisual, TLabel>> parameters = global::LiveChartsCore.Generators.CommandParameters.Create(chart, point);
+                    if (ChartPointPointerDownCommand is null || !ChartPointPointerDownCommand.CanExecute(parameters))
                     {
                         return;
                     }
-                    ChartPointPointerDownCommand.Execute(d);
-                }
-                );
+                    ChartPointPointerDownCommand.Execute(parameters);
+                };
                 break;
             case "PropertyChangedCommand":
                 if (_setCommands.Contains("PropertyChangedCommand"))
@@ -918,16 +910,15 @@ public class XamlStackedStepAreaSeries<TModel, TVisual, TLabel>
                 }
                 _setCommands.Add("PropertyChangedCommand");
 
-                _baseType.PropertyChanged += new global::System.ComponentModel.PropertyChangedEventHandler((object? arg0, global::System.ComponentModel.PropertyChangedEventArgs arg1) =>
+                _baseType.PropertyChanged += (object? sender, global::System.ComponentModel.PropertyChangedEventArgs e) =>
                 {
-                    global::LiveChartsCore.Generators.CommandParameters<object?, global::System.ComponentModel.PropertyChangedEventArgs> d = global::LiveChartsCore.Generators.CommandParameters.Create(arg0, arg1);
-                    if (PropertyChangedCommand is null || !PropertyChangedCommand.CanExecute(d))
+                    global::LiveChartsCore.Generators.CommandParameters<object?, global::System.ComponentModel.PropertyChangedEventArgs> parameters = global::LiveChartsCore.Generators.CommandParameters.Create(sender, e);
+                    if (PropertyChangedCommand is null || !PropertyChangedCommand.CanExecute(parameters))
                     {
                         return;
                     }
-                    PropertyChangedCommand.Execute(d);
-                }
-                );
+                    PropertyChangedCommand.Execute(parameters);
+                };
                 break;
         }
     }
