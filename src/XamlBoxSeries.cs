@@ -14,7 +14,6 @@ using LiveChartsCore.Measure;
 using LiveChartsCore.Painting;
 using LiveChartsCore.SkiaSharpView;
 using LiveChartsCore.SkiaSharpView.Drawing.Geometries;
-using LiveChartsCore.SkiaSharpView.Maui;
 using LiveChartsCore.VisualStates;
 using Microsoft.Maui.Controls;
 

@@ -16,8 +16,7 @@ using TypeConverterAttribute = System.ComponentModel.TypeConverterAttribute;
 namespace LiveChartsCore.SkiaSharpView.Maui
 {
     /// <summary>
-    /// Xaml Builder  DrawnLabel'.
-    /// Generated from <see cref="DrawnLabelVisual" />.
+    /// A XAML wrapper for the <see cref="DrawnLabelVisual" />.
     /// </summary>
     [XamlClass(typeof(DrawnLabelVisual), Map = typeof(LabelGeometry), MapPath = "DrawnLabel")]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.LiveChartsCore_SkiaSharpView_MauiVtableClasses.LiveChartsCore_SkiaSharpView_Maui_XamlLineSeries_TModel__TVisual__TLabel_WinRTTypeDetails))]

@@ -14,7 +14,6 @@ using LiveChartsCore.SkiaSharpView.Drawing.Geometries;
 using LiveChartsCore.Defaults;
 using LiveChartsCore.Generators;
 using LiveChartsCore.Painting;
-using LiveChartsCore.SkiaSharpView.Maui;
 using LiveChartsCore.VisualStates;
 using Microsoft.Maui.Controls;
 using LiveChartsCore.SkiaSharpView.TypeConverters;
@@ -94,7 +93,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// </summary>
     public static readonly BindableProperty GaugeValueProperty = BindableProperty.Create(
         nameof(GaugeValue), typeof(double), typeof(XamlGaugeSeries<TVisual, TLabel>), 0d, BindingMode.OneWay,
-        propertyChanged: (bo, o, n) => OnGaugeValueChanged((XamlGaugeSeries<TVisual, TLabel>)bo, (double)o, (double)n));
+        propertyChanged: (bindable, oldValue, newValue) => OnGaugeValueChanged((XamlGaugeSeries<TVisual, TLabel>)bindable, (double)oldValue, (double)newValue));
 
     /// <summary>
     /// BindableProperty keeps one default object for every wrapper that has not set the property,
@@ -499,7 +498,7 @@ public class XamlGaugeSeries<TVisual, TLabel> : XamlSeries, IPieSeries, ISeries,
     /// Gets or sets if the angles of the section bound are relative to the Minimum value, For example, if the
     /// value is `50` and the value range (min value and max value defined in the <see cref="PieSeries{TModel, TVisual, TLabel}.ScalesAngles"/>) is from `100` to 200.
     /// If set to true, the angle of the value will be 0, because the value result to 0 when it is substracted with the minimum value of the range.
-    /// If set to false, the angle of the value will be 270  because a gauge by default starts at that angle, and the value
+    /// If set to false, the angle of the value will be 270, because a gauge by default starts at that angle, and the value
     /// is translated to that range.
     /// </summary>
     public new bool IsRelativeToMinValue

@@ -27,7 +27,7 @@ public class XamlPolarAxis : EmptyContentView, IPolarAxis, IXamlWrapper<PolarAxi
     /// The wrapped axis that holds the real state. Every getter reads from it rather than from the
     /// bindable property, and every bindable change is copied into it by MapChangeToBaseType.
     /// </summary>
-    private readonly PolarAxis _baseType = new() { };
+    private readonly PolarAxis _baseType = new();
     /// <summary>
     /// Records which command properties already have a forwarding handler, so each handler is
     /// attached only once, however often its command is reassigned.
@@ -38,7 +38,7 @@ public class XamlPolarAxis : EmptyContentView, IPolarAxis, IXamlWrapper<PolarAxi
     /// so an unset XAML property matches a plain PolarAxis. It is static, so one instance serves
     /// every XamlPolarAxis.
     /// </summary>
-    private static readonly PolarAxis _defaultPolarAxis = new() { };
+    private static readonly PolarAxis _defaultPolarAxis = new();
 
     /// <summary>
     /// Explicit interface members write straight to the wrapped axis and skip the bindable

@@ -1,4 +1,3 @@
-using LiveChartsCore.SkiaSharpView.Maui;
 using System;
 using System.Collections.Generic;
 using System.Collections;
